@@ -1,0 +1,19 @@
+using System;
+
+namespace SeldaVia.IO
+{
+	/// <summary>
+	/// One switch input on a board, located by DeviceAddress and Index.
+	/// </summary>
+	class Input
+	{
+		public Device Device { get; set; }
+
+		public Int32 DeviceAddress { get; set; }
+
+		public Int32 Index { get; set; }
+
+        public string Name { get; set; }
+	}
+	
+}
