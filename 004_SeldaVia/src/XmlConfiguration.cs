@@ -16,18 +16,18 @@ namespace SeldaVia
         /// </summary>
         private XmlConfiguration()
         {
-            GlareDevice = new Device(DeviceType.Glareshield);
+            GlareDevice = new Device(DeviceType.Glare);
             PedestalDevice = new Device(DeviceType.Pedestal);
             OverheadDevice = new Device(DeviceType.Overhead);
             MCDU1Device = new Device(DeviceType.MCDU1);
             MCDU2Device = new Device(DeviceType.MCDU2);
-            MD80MCPDevice = new Device(DeviceType.MCP);
-            TQDevice = new Device(DeviceType.TQPanel);
+            MD80MCPDevice = new Device(DeviceType.MD80MCP);
+            TQDevice = new Device(DeviceType.TQ);
             MipDevice = new Device(DeviceType.MIP);
-            ClockDevice = new Device(DeviceType.ChronoPanel);
-            EcamDevice = new Device(DeviceType.EcamPanel);
-            LowerpedDevice = new Device(DeviceType.LowerPedestal);
-            AtcDevice = new Device(DeviceType.ATCPanel);
+            ClockDevice = new Device(DeviceType.Clock);
+            EcamDevice = new Device(DeviceType.ECAM);
+            LowerpedDevice = new Device(DeviceType.LowerPed);
+            AtcDevice = new Device(DeviceType.ATC);
 
             Rmp1Device = new Device(DeviceType.RMP1);
             Rmp2Device = new Device(DeviceType.RMP2);
@@ -47,7 +47,7 @@ namespace SeldaVia
         {
             switch (deviceType)
             {
-                case DeviceType.Glareshield:
+                case DeviceType.Glare:
                     {
                         return new DeviceWorker2(GlareDevice);
                     }
@@ -67,11 +67,11 @@ namespace SeldaVia
                     {
                         return new DeviceWorker3(MCDU2Device);
                     }
-                case DeviceType.MCP:
+                case DeviceType.MD80MCP:
                     {
                         return new DeviceWorker2(MD80MCPDevice);
                     }
-                case DeviceType.TQPanel:
+                case DeviceType.TQ:
                     {
                         return new DeviceWorker2(TQDevice);
                     }
@@ -79,19 +79,19 @@ namespace SeldaVia
                     {
                         return new DeviceWorker2(MipDevice);
                     }
-                case DeviceType.ChronoPanel:
+                case DeviceType.Clock:
                     {
                         return new DeviceWorker2(ClockDevice);
                     }
-                case DeviceType.EcamPanel:
+                case DeviceType.ECAM:
                     {
                         return new DeviceWorker2(EcamDevice);
                     }
-                case DeviceType.LowerPedestal:
+                case DeviceType.LowerPed:
                     {
                         return new DeviceWorker2(LowerpedDevice);
                     }
-                case DeviceType.ATCPanel:
+                case DeviceType.ATC:
                     {
                         return new DeviceWorker2(AtcDevice);
                     }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Configuration;
 
 namespace SeldaVia.Addins {
@@ -26,6 +27,38 @@ namespace SeldaVia.Addins {
             // Chars act as keys, so two entries with the same char cannot both be held in the
             // collection.
             return ((DisplayChar) element).Char;
+        }
+
+        /// <summary>
+        /// The display chars of Settings.config's dictionary element.
+        /// </summary>
+        public static DisplayDictionary Instance {
+            get { return AppSettings.Instance.Dictionary; }
+        }
+
+        /// <summary>
+        /// Codes text for the 7-segment displays, one segment mask per character. A '.' lights the
+        /// point of the digit before it instead of taking a digit of its own, so "0.78" is three
+        /// bytes. A char missing from the dictionary is blank (0); null or "" gives no bytes.
+        /// </summary>
+        public byte[] CodeString(string text) {
+            var bytes = new List<byte>();
+            if (string.IsNullOrEmpty(text))
+                return bytes.ToArray();
+            foreach (char c in text) {
+                byte mask = 0;
+                foreach (DisplayChar displayChar in DisplayChars) {
+                    if (displayChar.Char == c) {
+                        mask = displayChar.Value;
+                        break;
+                    }
+                }
+                if (c == '.' && bytes.Count > 0)
+                    bytes[bytes.Count - 1] |= mask;
+                else
+                    bytes.Add(mask);
+            }
+            return bytes.ToArray();
         }
 
         /// <summary>

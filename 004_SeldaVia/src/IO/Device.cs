@@ -59,7 +59,7 @@ namespace SeldaVia.IO
             // VID and PID
             switch (type)
             {
-                case DeviceType.GLARE:
+                case DeviceType.Glare:
                     VID = USB.IO_GLARE_VID;
                     PID = USB.IO_GLARE_PID;
 
@@ -250,7 +250,7 @@ namespace SeldaVia.IO
                     AddADC(21, "axe 6");
                     break;
 
-                case DeviceType.PEDESTAL:
+                case DeviceType.Pedestal:
                     VID = USB.IO_PEDESTAL_VID;
                     PID = USB.IO_PEDESTAL_PID;
 
@@ -354,7 +354,7 @@ namespace SeldaVia.IO
                     AddADC(21, "axe 6");
                     break;
 
-                case DeviceType.OVERHEAD:
+                case DeviceType.Overhead:
                     VID = USB.IO_OVERHEAD_VID;
                     PID = USB.IO_OVERHEAD_PID;
 
@@ -607,7 +607,7 @@ namespace SeldaVia.IO
                     displayCount = 0;
                     break;
 
-                case DeviceType.CLOCK:
+                case DeviceType.Clock:
                     VID = USB.IO_CLOCK_VID;
                     PID = USB.IO_CLOCK_PID;
 
@@ -669,7 +669,7 @@ namespace SeldaVia.IO
 
                     break;
 
-                case DeviceType.LOWERPED:
+                case DeviceType.LowerPed:
                     VID = USB.IO_LOWERPED_VID;
                     PID = USB.IO_LOWERPED_PID;
 
@@ -982,7 +982,7 @@ namespace SeldaVia.IO
 
             switch (Type)
             {
-                case DeviceType.GLARE:
+                case DeviceType.Glare:
                     if (Addins.AppSettings.Instance.GlareADC1)
                         config1 |= 0x01;
                     if (Addins.AppSettings.Instance.GlareADC2)
@@ -1036,7 +1036,7 @@ namespace SeldaVia.IO
 
                     return true;
 
-                case DeviceType.PEDESTAL:
+                case DeviceType.Pedestal:
                     if (Addins.AppSettings.Instance.PedestalADC1)
                         config1 |= 0x01;
                     if (Addins.AppSettings.Instance.PedestalADC2)
@@ -1059,7 +1059,7 @@ namespace SeldaVia.IO
 
                     return true;
 
-                case DeviceType.OVERHEAD:
+                case DeviceType.Overhead:
                     if (Addins.AppSettings.Instance.OverheadADC1)
                         config1 |= 0x01;
                     if (Addins.AppSettings.Instance.OverheadADC2)
@@ -1103,7 +1103,7 @@ namespace SeldaVia.IO
 
                     return true;
 
-                case DeviceType.LOWERPED:
+                case DeviceType.LowerPed:
                     if (Addins.AppSettings.Instance.PedestalSPDBRK)
                         config1 |= 0x01;
 
@@ -1439,14 +1439,14 @@ namespace SeldaVia.IO
                         // being connection to device endpoint 1 as input device
                         pipes.PipeIn = MPUSBAPI._MPUSBOpen(i, vidpid, "\\MCHP_EP1", MPUSBAPI.MP_READ, 0);
 
-                        if (pipes.PipeIn != (IntPtr)0x00 && (int)pipes.PipeIn != MPUSBAPI.INVALID_HANDLE_VALUE)
+                        if (pipes.PipeIn != null && (int)pipes.PipeIn != MPUSBAPI.INVALID_HANDLE_VALUE)
                         {
                             // being connection to device endpoint 1 as output device
                             pipes.PipeOut = MPUSBAPI._MPUSBOpen(i, vidpid, "\\MCHP_EP1", MPUSBAPI.MP_WRITE, 0);
 
                             // The read pipe is closed here so that a half-open instance does not
                             // keep its handle while the search moves on to the next slot.
-                            if (pipes.PipeOut == (IntPtr)0x00 || (int)pipes.PipeOut == MPUSBAPI.INVALID_HANDLE_VALUE)
+                            if (pipes.PipeOut == null || (int)pipes.PipeOut == MPUSBAPI.INVALID_HANDLE_VALUE)
                             {
                                 // reset connection
                                 MPUSBAPI._MPUSBClose(pipes.PipeIn);

@@ -4,6 +4,7 @@ using System.Threading;
 using Microsoft.Win32;
 using System.IO;
 using SeldaVia.Profiler;
+using SeldaVia.Addins;
 
 namespace SeldaVia.IO
 {

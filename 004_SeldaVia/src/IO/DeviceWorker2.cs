@@ -4,16 +4,21 @@ namespace SeldaVia.IO
 {
   partial class DeviceWorker2 : DeviceWorker
   {
-    [DllImport("kernel32.dll", SetLastError = true)]
-    [return: MarshalAs(UnmanagedType.Bool)]
-    public static extern bool QueryPerformanceFrequency(out long lpFrequency);
-    [DllImport("kernel32.dll", SetLastError = true)]
-    [return: MarshalAs(UnmanagedType.Bool)]
-    public static extern bool QueryPerformanceCounter(out long lpPerformanceCount);
+    // The high-resolution counter, through Stopwatch so that it runs on every platform.
+    public static bool QueryPerformanceFrequency(out long lpFrequency) { lpFrequency = System.Diagnostics.Stopwatch.Frequency; return true; }
+    public static bool QueryPerformanceCounter(out long lpPerformanceCount) { lpPerformanceCount = System.Diagnostics.Stopwatch.GetTimestamp(); return true; }
     static long __frequency;
 
     public DeviceWorker2(Device device) : base(device)
     {
+    }
+
+    /// <summary>
+    /// 16 inputs on each digital chip.
+    /// </summary>
+    protected override void Work()
+    {
+      Work(16);
     }
 
     static DeviceWorker2()

@@ -13,6 +13,14 @@ namespace SeldaVia.IO
       : base(device)
     {}
 
+    /// <summary>
+    /// 8 inputs on each digital chip of the MCDU.
+    /// </summary>
+    protected override void Work()
+    {
+      Work(8);
+    }
+
     public override void ClearAllOutputs(bool closing)
     {
       ClearAllOutputs();

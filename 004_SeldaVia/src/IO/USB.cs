@@ -1,6 +1,5 @@
 using System;
 using SeldaVia.IO;
-using SeldaVia.Interface;
 
 namespace SeldaVia.IO
 {

@@ -90,10 +90,9 @@ namespace SeldaVia.Profiler
 			xml.WriteEndElement ();
 		}
 
-		[DllImport("kernel32.dll", SetLastError = true)]
-		public static extern bool QueryPerformanceFrequency(out long lpFrequency);
-		[DllImport("kernel32.dll", SetLastError = true)]
-		public static extern bool QueryPerformanceCounter(out long lpPerformanceCount);
+		// The high-resolution counter, through Stopwatch so that it runs on every platform.
+		public static bool QueryPerformanceFrequency(out long lpFrequency) { lpFrequency = System.Diagnostics.Stopwatch.Frequency; return true; }
+		public static bool QueryPerformanceCounter(out long lpPerformanceCount) { lpPerformanceCount = System.Diagnostics.Stopwatch.GetTimestamp(); return true; }
 
 		static long                 __frequency;
 

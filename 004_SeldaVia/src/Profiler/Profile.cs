@@ -761,7 +761,7 @@ namespace SeldaVia.Profiler
 					// which creates the worker, but no input subscription.
 					foreach (Output o in output.Outputs)
 					{
-						switch (o.Device)
+						switch (o.Device.Type)
 						{
 							case DeviceType.Glare:
 								glareInputs = true;
@@ -826,7 +826,7 @@ namespace SeldaVia.Profiler
 					AddDeviceAndDisplay(displays);
 					foreach (Display display in displays.Displays)
 					{
-						switch (display.Device)
+						switch (display.Device.Type)
 						{
 							case DeviceType.Glare:
 								glareInputs = true;
@@ -1493,7 +1493,7 @@ namespace SeldaVia.Profiler
 				{
 					foreach (Output o in output.Outputs)
 					{
-						switch (o.Device)
+						switch (o.Device.Type)
 						{
 							case DeviceType.Glare:
 								_glareWorker.SetOutputState(o.DeviceAddress, o.Index, turnOn);
@@ -1652,7 +1652,7 @@ namespace SeldaVia.Profiler
 						// written, and surplus bytes are dropped.
 						for (int i = 0; i < displays.Displays.Length && i < bytes.Length; i++)
 						{
-							switch (displays.Displays[i].Device)
+							switch (displays.Displays[i].Device.Type)
 							{
 								case DeviceType.Glare:
 									gIndexes.Add(displays.Displays[i].Index);
@@ -1713,7 +1713,7 @@ namespace SeldaVia.Profiler
 					{
 						for (int i = 0; i < displays.Displays.Length && i < bytes.Length; i++)
 						{
-							switch (displays.Displays[i].Device)
+							switch (displays.Displays[i].Device.Type)
 							{
 								case DeviceType.Glare:
 									_glareWorker.SetDisplayValue(displays.Displays[i].Index, bytes[i]);

@@ -50,7 +50,7 @@ namespace SeldaVia.UI
             this.InitializeComponent();
             // The MIP device worker runs for as long as the dialog is open, so the gauge sliders
             // can drive the servos live.
-            _mipWorker = XmlConfiguration.Load().Create(DeviceType.Mip);
+            _mipWorker = XmlConfiguration.Load().Create(DeviceType.MIP);
             _mipWorker.Start(true);
             this.ServerIPtextBox.Text = "127.0.0.1";
             this.RunDefaultCheckBox.Checked = SeldaVia.Addins.AppSettings.Instance.RunDEFAULT;

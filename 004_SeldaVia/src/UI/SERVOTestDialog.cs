@@ -30,7 +30,7 @@ namespace SeldaVia.UI
             // unmatched device or output index leaves the offset at 0.
             switch (_servo.Device)
             {
-                case SeldaVia.IO.DeviceType.PEDESTAL:
+                case SeldaVia.IO.DeviceType.Pedestal:
                     switch (_servo.OutputIndex)
                     {
 						case 0:
@@ -44,7 +44,7 @@ namespace SeldaVia.UI
                             break;
                     }
                     break;
-                case SeldaVia.IO.DeviceType.OVERHEAD_SPREADER:
+                case SeldaVia.IO.DeviceType.Overhead:
                     switch (_servo.OutputIndex)
                     {
 						case 0:
@@ -133,7 +133,7 @@ namespace SeldaVia.UI
             // (offset 0–250 plus slider 0–150).
             switch (_servo.Device)
             {
-                case SeldaVia.IO.DeviceType.PEDESTAL:
+                case SeldaVia.IO.DeviceType.Pedestal:
                     switch (_servo.OutputIndex)
                     {
 						case 0:
@@ -150,7 +150,7 @@ namespace SeldaVia.UI
                             break;
                     }
                     break;
-                case SeldaVia.IO.DeviceType.OVERHEAD_SPREADER:
+                case SeldaVia.IO.DeviceType.Overhead:
                     switch (_servo.OutputIndex)
                     {
 						case 0:

@@ -43,7 +43,7 @@ namespace SeldaVia.UI
                                     null } );
                     }
                     break;
-                case DeviceType.MiddlePedestal:
+                case DeviceType.MIP:
                     if ( e.IsADC )
                     {
                         // send ADC-value
@@ -59,7 +59,7 @@ namespace SeldaVia.UI
                                     null } );
                     }
                     break;
-                case DeviceType.LeftPedestal:
+                case DeviceType.Pedestal:
                     if ( e.IsADC )
                     {
                         // send ADC-value
@@ -121,7 +121,7 @@ namespace SeldaVia.UI
                                     null } );
                     }
                     break;
-                case DeviceType.MCP:
+                case DeviceType.TQ:
                     if ( e.IsADC )
                     {
                         // send ADC-value
@@ -249,10 +249,10 @@ namespace SeldaVia.UI
                     case DeviceType.Glare:
                         glare_page.Text = string.Format ( "A320 Glare ({0})", isConnected ? "connected" : "not connected" );
                         break;
-                    case DeviceType.MiddlePedestal:
+                    case DeviceType.MIP:
                         mip_page.Text = string.Format ( "A320 MIP ({0})", isConnected ? "connected" : "not connected" );
                         break;
-                    case DeviceType.LeftPedestal:
+                    case DeviceType.Pedestal:
                         pedestal_page.Text = string.Format ( "A320 Pedestal ({0})", isConnected ? "connected" : "not connected" );
                         break;
                     case DeviceType.Overhead:
@@ -267,7 +267,7 @@ namespace SeldaVia.UI
                     case DeviceType.MD80MCP:
                         md80mcp_page.Text = string.Format ( "MD80 MCP ({0})", isConnected ? "connected" : "not connected" );
                         break;
-                    case DeviceType.MCP:
+                    case DeviceType.TQ:
                         tq_page.Text = string.Format ( "A320 TQ ({0})", isConnected ? "connected" : "not connected" );
                         break;
                 }
@@ -279,10 +279,10 @@ namespace SeldaVia.UI
                     case DeviceType.Glare:
                         glare_page.Text = string.Format ( "A320 Glare ({0})", isConnected ? "connected" : "not connected" );
                         break;
-                    case DeviceType.MiddlePedestal:
+                    case DeviceType.MIP:
                         mip_page.Text = string.Format ( "A320 MIP ({0})", isConnected ? "connected" : "not connected" );
                         break;
-                    case DeviceType.LeftPedestal:
+                    case DeviceType.Pedestal:
                         pedestal_page.Text = string.Format ( "MD80 Pedestal ({0})", isConnected ? "connected" : "not connected" );
                         break;
                     case DeviceType.Overhead:
@@ -297,7 +297,7 @@ namespace SeldaVia.UI
                     case DeviceType.MD80MCP:
                         md80mcp_page.Text = string.Format ( "MD80 MCP ({0})", isConnected ? "connected" : "not connected" );
                         break;
-                    case DeviceType.MCP:
+                    case DeviceType.TQ:
                         tq_page.Text = string.Format ( "A320 TQ ({0})", isConnected ? "connected" : "not connected" );
                         break;
                 }
