@@ -516,13 +516,14 @@ namespace SeldaVia.IO
       get { return _LCDs; }
       set
       {
-        // Attaching the array makes this worker the target of every LCD in it.
+        // Attaching the array makes this worker the target of every LCD in it on its panel.
         _LCDs = value;
         if (_LCDs != null)
         {
           for (int i = 0; i < _LCDs.Length; i++)
           {
-            _LCDs[i].Worker = this;
+            if (_LCDs[i].Device == Device.Type)
+              _LCDs[i].Worker = this;
           }
         }
       }
@@ -540,7 +541,8 @@ namespace SeldaVia.IO
         {
           for (int i = 0; i < _SERVOs.Length; i++)
           {
-            _SERVOs[i].Worker = this;
+            if (_SERVOs[i].Device == Device.Type)
+              _SERVOs[i].Worker = this;
           }
         }
       }

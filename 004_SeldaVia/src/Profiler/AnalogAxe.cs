@@ -158,10 +158,10 @@ namespace SeldaVia.Profiler
 			switch (Type) {
 			case AxeType.Simple:
 				Simple.CalculateValue (value);
-				// Simple mode always sends one call: min 0, max, scaled value, fraction 0.0 to
-				// 1.0.
+				// Simple mode always sends one call, to the bare function name (a null entry):
+				// min 0, max, scaled value, fraction 0.0 to 1.0.
 				functions = new string[] {
-					FunctionOnValue.FunctionName
+					null
 				};
 				args = new object[][] {
 					new object[] { 0, Simple.CalculatedMaxValue, Simple.CalculatedValue, Simple.PercentageValue }

@@ -458,6 +458,7 @@ namespace SeldaVia.Profiler
 				_devicesEncoders.Clear();
 				_devicesAnalogAxes.Clear(); // axes
 				_devicesLCDs.Clear();
+				_devicesSERVOs.Clear();
 
 				_glareWorker = null;
 				Boolean glareAdc = false;
