@@ -3,7 +3,6 @@ using SeldaVia.Framework;
 using FSUIPC;
 using System.Threading;
 using System.Windows.Forms;
-using SeldaVia.Framework.Models;
 using SeldaVia.Addins;
 using System.Timers;
 

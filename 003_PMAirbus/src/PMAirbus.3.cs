@@ -59,7 +59,7 @@ namespace PMAirbus
                         // RUDDER_TRIM.Value / 84 is rounded to two decimals and then divided by
                         // 10. For example, a raw value of 420 gives 5 / 10 = 0.5, which is
                         // displayed as "R00.5".
-                        rudder_trim_current = System.Math.Round((RUDDER_TRIM.Value / 84),2) / 10; // get rudder trimwheel position from fsuipc
+                        rudder_trim_current = System.Math.Round((double)(RUDDER_TRIM.Value / 84), 2) / 10; // get rudder trimwheel position from fsuipc
                         if (rudder_trim_current != rudder_trim_old) // if the new position differs from old one
                         {
                             rudder_trim_flag = true; // set rudder trim event flap to true
@@ -84,7 +84,7 @@ namespace PMAirbus
                             // speed_current is reloaded only when the dash state or the SPD/MACH
                             // mode changes. Between those changes, the speed display shows the
                             // value captured at that moment.
-                            speed_current = (int)SPDRead.Value; // save current speed value from speed bug variable
+                            speed_current = (short)SPDRead.Value; // save current speed value from speed bug variable
                         }
 
                         headingDOT_current = FCU_Dashed_Display.Value[1]; // get heading/track DOT state from fsuipc
@@ -111,7 +111,7 @@ namespace PMAirbus
                             headingDASHED_flag = true; // set heading/track DASH event flap to true
                             headingDASHED_old = headingDASHED_current; // save the new heading/track DASH state
 
-                            hdg_current = (int)HDGRead.Value; // save current heading value from heading bug variable
+                            hdg_current = (short)HDGRead.Value; // save current heading value from heading bug variable
                         }
                         
                         ap1_current = AirbusFCULights.Value[0]; // get AP1 lamp state from fsuipc
@@ -169,7 +169,7 @@ namespace PMAirbus
                         // EVENT_DISPLAY_VS clears it.
                         if (read_vs_flag == true)
                         {
-                            vs_current = (int)VSRead.Value; // save current VS value from VS bug variable
+                            vs_current = (short)VSRead.Value; // save current VS value from VS bug variable
                         }
 
                         vsDASHED_current = FCU_Dashed_Display.Value[2]; // get VS DASH state from fsuipc
@@ -177,7 +177,7 @@ namespace PMAirbus
                         {
                             // VS is reloaded before the flags are raised, so the display event on
                             // this same pass shows the fresh value.
-                            vs_current = (int)VSRead.Value; // save current VS value from VS bug variable
+                            vs_current = (short)VSRead.Value; // save current VS value from VS bug variable
 
                             vsDASHED_flag = true; // set vertical speed DASH event flap to true
                             vs_flag = true; // set vertical speed event flap to true
@@ -194,9 +194,9 @@ namespace PMAirbus
                             // Heading and track both load from the heading bug, and VS and FPA
                             // both load from the VS bug, so the display text depends only on which
                             // mode is active.
-                            hdg_current = (int)HDGRead.Value;                   // get current heading value from autopilot heading bug variable
-                            trk_current = (int)HDGRead.Value;                   // get current track value from autopilot heading bug variable
-                            vs_current = (int)VSRead.Value;                     // get current vertical speed value from autopilot vertical speed bug variable
+                            hdg_current = (short)HDGRead.Value;                   // get current heading value from autopilot heading bug variable
+                            trk_current = (short)HDGRead.Value;                   // get current track value from autopilot heading bug variable
+                            vs_current = (short)VSRead.Value;                     // get current vertical speed value from autopilot vertical speed bug variable
                             // FPA is the VS bug value divided by 100 and rounded to one decimal.
                             // For example, -350 gives -3.5.
                             fpa_current = System.Math.Round((VSRead.Value / 100d), 1); // get current flight path angle value from autopilot vertical speed bug variable
@@ -228,7 +228,7 @@ namespace PMAirbus
                             // Both MACH and SPD values are captured on every mode change,
                             // whichever way it goes. The two branches below set the same flags.
                             mach_current = (int)MACHRead.Value;                 // get current mach value from autopilot mach bug variable 
-                            speed_current = (int)SPDRead.Value;                 // get current speed value from autopilot mach bug variable 
+                            speed_current = (short)SPDRead.Value;                 // get current speed value from autopilot mach bug variable 
                             
                             if (spdmode_current == true)                        // if flash light value is on
                             {
