@@ -206,7 +206,7 @@ namespace PMAirbus
              gear_nose_flag  = true;
              unlk_nose_flag = true;
              gear_left_flag = true;
-             unlk_nose_flag = true;
+             unlk_left_flag = true;
              gear_right_flag = true;
              unlk_right_flag = true;
              autobrake_flag = true;
@@ -234,8 +234,8 @@ namespace PMAirbus
              dimmer_nd_cs = (byte)SeldaVia.Addins.AppSettings.Instance.Nd_cs_DIMMERdig;
              dimmer_pfd_fo = (byte)SeldaVia.Addins.AppSettings.Instance.Pfd_fo_DIMMERdig;
              dimmer_nd_fo = (byte)SeldaVia.Addins.AppSettings.Instance.Nd_fo_DIMMERdig; ;
-             dimmer_sd = (byte)SeldaVia.Addins.AppSettings.Instance.Ewd_DIMMERdig;
-             dimmer_ewd = (byte)SeldaVia.Addins.AppSettings.Instance.Sd_DIMMERdig;
+             dimmer_sd = (byte)SeldaVia.Addins.AppSettings.Instance.Sd_DIMMERdig;
+             dimmer_ewd = (byte)SeldaVia.Addins.AppSettings.Instance.Ewd_DIMMERdig;
 
 
             // OVERHEAD ELEC

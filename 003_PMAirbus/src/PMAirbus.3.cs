@@ -784,7 +784,7 @@ namespace PMAirbus
                                             }
                                             else
                                             {
-                                                if (eventName == EVENT_POWER_OFF) // if event name is power off
+                                                if (power_ONOFF_current == false && eventName == EVENT_POWER_OFF) // if event name is power off
                                                 {
                                                     _moduleParent.FireEvent(this, EventType.Trigger, EVENT_POWER_OFF, null); // fire power off event register event
                                                     power_ONOFF_flag = false;
@@ -1598,9 +1598,8 @@ namespace PMAirbus
                                     case EVENT_APPR_OFF: // APPR -  Approach mode off event
                                         if (appr_flag == true)
                                         {
-                                            // APPR ON requires both the on state and the ON name.
-                                            // Otherwise the OFF name fires, whatever the current
-                                            // state.
+                                            // APPR ON requires both the on state and the ON name,
+                                            // OFF the off state and the OFF name.
                                             if (appr_current == true && eventName == EVENT_APPR_ON) // if approach is on and event name is APPR - Approach mode on 
                                             {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_APPR_ON, null); // fire APPR - Approach mode on
@@ -1608,7 +1607,7 @@ namespace PMAirbus
                                             }
                                             else
                                             {
-                                                if (eventName == EVENT_APPR_OFF) // if event name is APPR -  Approach mode off
+                                                if (appr_current == false && eventName == EVENT_APPR_OFF) // if event name is APPR -  Approach mode off
                                                 {
                                                     _moduleParent.FireEvent(this, EventType.Trigger, EVENT_APPR_OFF, null); // fire APPR -  Approach mode off event register event
                                                     appr_flag = false;
@@ -1688,8 +1687,7 @@ namespace PMAirbus
 
                                     case EVENT_VSPEED_MANAGED_MODE: // mode for managed vertical speed
                                         // This is not change-gated. While button bit 26 is set,
-                                        // the event fires on every pass. The managed and selected
-                                        // cases test the same bit.
+                                        // the event fires on every pass.
                                         if (AirbusButtons32_63.Value[26] == true)
                                         {
                                             if (eventName == EVENT_VSPEED_MANAGED_MODE) // if event name is mode for managed vertical speed mode
@@ -1700,7 +1698,7 @@ namespace PMAirbus
                                         break;
 
                                     case EVENT_VSPEED_SELECTED_MODE: // mode for selected vertical speed
-                                        if (AirbusButtons32_63.Value[26] == true)
+                                        if (AirbusButtons32_63.Value[27] == true)
                                         {
                                             if (eventName == EVENT_VSPEED_SELECTED_MODE) // if event name is mode for selected vertical speed mode
                                             {
@@ -1976,7 +1974,7 @@ namespace PMAirbus
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_BRKFAN_HOT_ON, null);
                                                 brake_fan_hot_flag = false;
                                             }
-                                            if (eventName == EVENT_BRKFAN_HOT_OFF) {
+                                            if (brake_fan_hot_current == false && eventName == EVENT_BRKFAN_HOT_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_BRKFAN_HOT_OFF, null);
                                                 brake_fan_hot_flag = false;
                                             }
@@ -1990,7 +1988,7 @@ namespace PMAirbus
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_BRKFAN_ON_ON, null);
                                                 brake_fan_on_flag = false;
                                             }
-                                            if (eventName == EVENT_BRKFAN_ON_OFF) {
+                                            if (brake_fan_on_current == false && eventName == EVENT_BRKFAN_ON_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_BRKFAN_ON_OFF, null);
                                                 brake_fan_on_flag = false;
                                             }
@@ -2041,15 +2039,11 @@ namespace PMAirbus
                                     case EVENT_MASTER_CAUTION_OFF: // A32 Master Caution Off
                                     case EVENT_MASTER_CAUTION_ON: // A32 Master Caution On
                                         if (master_caution_flag == true) {
-                                            // The OFF name fires whatever the current state. A
-                                            // turn-on followed by an OFF name in the same pass
-                                            // therefore sends OFF after ON. The brake fan, master
-                                            // caution, warning and autoland cases all share this.
                                             if (master_caution_current == true && eventName == EVENT_MASTER_CAUTION_ON) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_MASTER_CAUTION_ON, null);
                                                 master_caution_flag = false;
                                             }
-                                            if (eventName == EVENT_MASTER_CAUTION_OFF) {
+                                            if (master_caution_current == false && eventName == EVENT_MASTER_CAUTION_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_MASTER_CAUTION_OFF, null);
                                                 master_caution_flag = false;
                                             }
@@ -2063,7 +2057,7 @@ namespace PMAirbus
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_MASTER_WARNING_ON, null);
                                                 master_warn_flag = false;
                                             }
-                                            if (eventName == EVENT_MASTER_WARNING_OFF) {
+                                            if (master_warn_current == false && eventName == EVENT_MASTER_WARNING_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_MASTER_WARNING_OFF, null);
                                                 master_warn_flag = false;
                                             }
@@ -2077,7 +2071,7 @@ namespace PMAirbus
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_AUTOLAND_ON, null);
                                                 autoland_flag = false;
                                             }
-                                            if (eventName == EVENT_AUTOLAND_OFF) {
+                                            if (autoland_current == false && eventName == EVENT_AUTOLAND_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_AUTOLAND_OFF, null);
                                                 autoland_flag = false;
                                             }

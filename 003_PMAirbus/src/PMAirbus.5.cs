@@ -341,10 +341,10 @@ namespace PMAirbus {
                     // The literal function name sets the altitude step size for the next encoder
                     // turns. A value of 1 means 1000 ft steps and 0 means 100 ft steps.
                     case "[FCU] ALTITUDE CHANGE 100":
-                        altitude_100_1000 = 1;
+                        altitude_100_1000 = 0;
                         break;
                     case "[FCU] ALTITUDE CHANGE 1000":
-                        altitude_100_1000 = 0;
+                        altitude_100_1000 = 1;
                         break;
                     // Heading encoder. It is skipped while the heading dot is shown. The target
                     // wraps within 0 to 359, so 359 plus 1 gives 0 and 0 minus 1 gives 359.
@@ -1224,24 +1224,22 @@ namespace PMAirbus {
                             }
                         }
                         break;
-                    // This case steps and checks dimmer_nd_fo, not a separate PFD level. So the
-                    // first-officer PFD and ND dimmers share one running level.
                     case FUNCTION_DIMMER_DIGITAL_PFD_FO:
-                        if ((dimmer_nd_fo > 100) || (dimmer_nd_fo < 0)) break;
+                        if ((dimmer_pfd_fo > 100) || (dimmer_pfd_fo < 0)) break;
                         if ((bool)parameters[0])
                         {
-                            if (dimmer_nd_fo < 100)
+                            if (dimmer_pfd_fo < 100)
                             {
-                                ++dimmer_nd_fo;
-                                DIMMER_PFD_FO.Value = dimmer_nd_fo;
+                                ++dimmer_pfd_fo;
+                                DIMMER_PFD_FO.Value = dimmer_pfd_fo;
                             }
                         }
                         else
                         {
-                            if (dimmer_nd_fo > 0)
+                            if (dimmer_pfd_fo > 0)
                             {
-                                --dimmer_nd_fo;
-                                DIMMER_PFD_FO.Value = dimmer_nd_fo;
+                                --dimmer_pfd_fo;
+                                DIMMER_PFD_FO.Value = dimmer_pfd_fo;
                             }
                         }
                         break;
