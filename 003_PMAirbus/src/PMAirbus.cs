@@ -1614,6 +1614,121 @@ namespace PMAirbus
        
         #endregion
 
+        #region CONSTRUCTOR
+
+        /// <summary>
+        /// Creates the offsets the code uses, in the group every Process names, and the functions
+        /// and events from the FUNCTION_ and EVENT_ texts. Offsets the code never uses stay null.
+        /// </summary>
+        public PMAirbus()
+        {
+            const string G = "PM Airbus";
+
+            // Addresses given by the offset names and comments
+            Offset56F8 = new Offset<BitArray>(G, 0x56F8, 1);
+            Offset56F9 = new Offset<BitArray>(G, 0x56F9, 1);
+            Offset5719 = new Offset<BitArray>(G, 0x5719, 1);
+            PM_FLAPS = new Offset<byte>(G, 0x0BDC);
+            RUDDER_TRIM = new Offset<Int16>(G, 0x0BB0);
+            AirbusReadWrite561A = new Offset<BitArray>(G, 0x561A, 1);
+            AirbusReadWrite564B = new Offset<BitArray>(G, 0x564B, 1);
+            EngStartMode5618 = new Offset<byte>(G, 0x5618);
+            AirbusReadWrite5734 = new Offset<BitArray>(G, 0x5734, 1);
+            AirbusWrite5735 = new Offset<BitArray>(G, 0x5735, 1);
+            AirbusReadWrite575F = new Offset<BitArray>(G, 0x575F, 1);
+            AirbusReadWrite5760 = new Offset<BitArray>(G, 0x5760, 1);
+            AirbusReadWrite5761 = new Offset<BitArray>(G, 0x5761, 1);
+            AirbusReadWrite5794 = new Offset<BitArray>(G, 0x5794, 1);
+            AirbusReadWrite5795 = new Offset<BitArray>(G, 0x5795, 1);
+            AirbusReadWrite5796 = new Offset<BitArray>(G, 0x5796, 1);
+            AirbusReadWrite5797 = new Offset<BitArray>(G, 0x5797, 1);
+            Offset3300Audio = new Offset<BitArray>(G, 0x3300, 2);
+            AirbusReadWrite050A = new Offset<BitArray>(G, 0x050A, 1);
+            ElevatorTrim = new Offset<Int16>(G, 0x0BBA);
+            AirbusReadOnly051C = new Offset<BitArray>(G, 0x051C, 2);
+            Airbus04F2Controls = new Offset<int>(G, 0x04F2);
+            AirbusReadOnly04F6 = new Offset<BitArray>(G, 0x04F6, 2);
+            Airbus5526 = new Offset<BitArray>(G, 0x5526, 2);
+            Airbus5534 = new Offset<BitArray>(G, 0x5534, 1);
+            FCU_Dashed_Display = new Offset<BitArray>(G, 0x07D0, 2);
+            Airbus56F6 = new Offset<BitArray>(G, 0x56F6, 1);
+            Offset5627 = new Offset<BitArray>(G, 0x5627, 1);
+            Offset5628 = new Offset<BitArray>(G, 0x5628, 1);
+
+            // No name or comment gives these addresses: this project's own numbering (README)
+            FSUIPCControll = new Offset<Int64>(G, 0x6000);
+            Gear_NOSE = new Offset<int>(G, 0x6008);
+            Gear_LEFT = new Offset<int>(G, 0x600C);
+            Gear_RIGHT = new Offset<int>(G, 0x6010);
+            ABRK = new Offset<byte>(G, 0x6014);
+            AbrkMode = new Offset<byte>(G, 0x6015);
+            PARKING_BRK = new Offset<Int16>(G, 0x6016);
+            SPOILERS = new Offset<BitArray>(G, 0x6018, 1);
+            PM_TQGATES_ENG1 = new Offset<byte>(G, 0x6019);
+            PM_TQGATES_ENG2 = new Offset<byte>(G, 0x601A);
+            ENG1_TQ = new Offset<Int16>(G, 0x601C);
+            ENG2_TQ = new Offset<Int16>(G, 0x601E);
+            DIMMER_PFD_CPT = new Offset<byte>(G, 0x6020);
+            DIMMER_ND_CPT = new Offset<byte>(G, 0x6021);
+            DIMMER_EWD = new Offset<byte>(G, 0x6022);
+            DIMMER_SD = new Offset<byte>(G, 0x6023);
+            DIMMER_ND_FO = new Offset<byte>(G, 0x6024);
+            DIMMER_PFD_FO = new Offset<byte>(G, 0x6025);
+            VOR_ACTIVE_FREQUENCY = new Offset<Int16>(G, 0x6028);
+            VOR_STBY_FREQUENCY = new Offset<Int16>(G, 0x602A);
+            NAV2_FREQUENCY = new Offset<Int16>(G, 0x602C);
+            NAV1_OBS1_VALUE = new Offset<Int16>(G, 0x602E);
+            NAV2_OBS2_VALUE = new Offset<Int16>(G, 0x6030);
+            XPND_FREQUENCY = new Offset<Int16>(G, 0x6032);
+            VHF1_ACTIVE_FREQUENCY = new Offset<Int16>(G, 0x6034);
+            VHF1_STBY_FREQUENCY = new Offset<Int16>(G, 0x6036);
+            VHF2_ACTIVE_FREQUENCY = new Offset<Int16>(G, 0x6038);
+            VHF2_STBY_FREQUENCY = new Offset<Int16>(G, 0x603A);
+            QNH_CS = new Offset<Int16>(G, 0x603C);
+            QNH_FO = new Offset<Int16>(G, 0x603E);
+            SPDRead = new Offset<Int16>(G, 0x6040);
+            HDGRead = new Offset<Int16>(G, 0x6042);
+            ALTRead = new Offset<Int16>(G, 0x6044);
+            VSRead = new Offset<Int16>(G, 0x6046);
+            MACHRead = new Offset<Int16>(G, 0x6048);
+            SPDSet = new Offset<Int16>(G, 0x604A);
+            HDGSet = new Offset<Int16>(G, 0x604C);
+            ALTSet = new Offset<Int16>(G, 0x604E);
+            VSSet = new Offset<Int16>(G, 0x6050);
+            MACHSet = new Offset<Int16>(G, 0x6052);
+            GlassCockpit = new Offset<Int16>(G, 0x6054);
+            ECAM_CP = new Offset<Int16>(G, 0x6056);
+            PM_MCDU = new Offset<Int16>(G, 0x6058);
+            AirbusFCULights = new Offset<BitArray>(G, 0x605A, 2);
+            PM_MCDU_lights = new Offset<BitArray>(G, 0x605C, 2);
+            AirbusEFIS_CS = new Offset<BitArray>(G, 0x6060, 4);
+            AirbusEFIS_FO = new Offset<BitArray>(G, 0x6064, 4);
+            AirbusButtons00_31 = new Offset<BitArray>(G, 0x6068, 4);
+            AirbusButtons32_63 = new Offset<BitArray>(G, 0x606C, 4);
+
+            // The axes are called as name + "_" + detent (+ "_VALUE"), so the detent texts are
+            // their ranges, not functions of their own.
+            string[] tq = { "FULL REVERSE", "REVERSE IDLE", "IDLE", "CLB", "MCT", "TOGA" };
+            bool[] tqValues = { true, false, true, false, false, false };
+            ModuleFunction[] axes = {
+                new ModuleFunction2(FUNCTION_TQE1_AXE, FUNCTION_TQE1_AXE, null, 2, tq, tqValues),
+                new ModuleFunction2(FUNCTION_TQE2_AXE, FUNCTION_TQE2_AXE, null, 2, tq, tqValues),
+                new ModuleFunction2(FUNCTION_FLAPS, FUNCTION_FLAPS, null, 2, new[] { "FLAPS UP", "FLAPS 1", "FLAPS 2", "FLAPS 3", "FLAPS FULL" }, new bool[5])
+            };
+            FieldInfo[] texts = GetType().GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.IsLiteral).ToArray();
+            _functions = axes.Concat(texts.Where(f => f.Name.StartsWith("FUNCTION_"))
+                .Where(f => !Array.Exists(axes, a => ((string)f.GetValue(null) + "_").StartsWith(a.Name + "_")))
+                .Select(f => new ModuleFunction(
+                    f.Name.Contains("ENCODER") || f.Name.Contains("DIMMER_DIGITAL") || f.Name == nameof(FUNCTION_TRIM) ? FunctionType.ENCODER
+                    : f.Name.Contains("DIMMER_ANALOG") ? FunctionType.AXIS : FunctionType.BINARY,
+                    (string)f.GetValue(null), (string)f.GetValue(null), null))).ToArray();
+            // Texts with "Display" are fired as Parameter, Pulse or Debug; all others as Trigger.
+            _events = texts.Where(f => f.Name.StartsWith("EVENT_")).Select(f => (string)f.GetValue(null))
+                .Select(n => new ModuleEvent(n.Contains("Display") ? EventType.Parameter : EventType.Trigger, n, n)).ToArray();
+        }
+
+        #endregion
+
 
         /// <summary>
         /// The fields below follow a current/old/flag triple. _current is the latest reading, _old
