@@ -59,7 +59,7 @@ namespace PMAirbus
                         // RUDDER_TRIM.Value / 84 is rounded to two decimals and then divided by
                         // 10. For example, a raw value of 420 gives 5 / 10 = 0.5, which is
                         // displayed as "R00.5".
-                        rudder_trim_current = System.Math.Round((RUDDER_TRIM.Value / 84),2) / 10; // get rudder trimwheel position from fsuipc
+                        rudder_trim_current = System.Math.Round((double)(RUDDER_TRIM.Value / 84), 2) / 10; // get rudder trimwheel position from fsuipc
                         if (rudder_trim_current != rudder_trim_old) // if the new position differs from old one
                         {
                             rudder_trim_flag = true; // set rudder trim event flap to true
@@ -84,7 +84,7 @@ namespace PMAirbus
                             // speed_current is reloaded only when the dash state or the SPD/MACH
                             // mode changes. Between those changes, the speed display shows the
                             // value captured at that moment.
-                            speed_current = (int)SPDRead.Value; // save current speed value from speed bug variable
+                            speed_current = (short)SPDRead.Value; // save current speed value from speed bug variable
                         }
 
                         headingDOT_current = FCU_Dashed_Display.Value[1]; // get heading/track DOT state from fsuipc
@@ -111,7 +111,7 @@ namespace PMAirbus
                             headingDASHED_flag = true; // set heading/track DASH event flap to true
                             headingDASHED_old = headingDASHED_current; // save the new heading/track DASH state
 
-                            hdg_current = (int)HDGRead.Value; // save current heading value from heading bug variable
+                            hdg_current = (short)HDGRead.Value; // save current heading value from heading bug variable
                         }
                         
                         ap1_current = AirbusFCULights.Value[0]; // get AP1 lamp state from fsuipc
@@ -169,7 +169,7 @@ namespace PMAirbus
                         // EVENT_DISPLAY_VS clears it.
                         if (read_vs_flag == true)
                         {
-                            vs_current = (int)VSRead.Value; // save current VS value from VS bug variable
+                            vs_current = (short)VSRead.Value; // save current VS value from VS bug variable
                         }
 
                         vsDASHED_current = FCU_Dashed_Display.Value[2]; // get VS DASH state from fsuipc
@@ -177,7 +177,7 @@ namespace PMAirbus
                         {
                             // VS is reloaded before the flags are raised, so the display event on
                             // this same pass shows the fresh value.
-                            vs_current = (int)VSRead.Value; // save current VS value from VS bug variable
+                            vs_current = (short)VSRead.Value; // save current VS value from VS bug variable
 
                             vsDASHED_flag = true; // set vertical speed DASH event flap to true
                             vs_flag = true; // set vertical speed event flap to true
@@ -194,9 +194,9 @@ namespace PMAirbus
                             // Heading and track both load from the heading bug, and VS and FPA
                             // both load from the VS bug, so the display text depends only on which
                             // mode is active.
-                            hdg_current = (int)HDGRead.Value;                   // get current heading value from autopilot heading bug variable
-                            trk_current = (int)HDGRead.Value;                   // get current track value from autopilot heading bug variable
-                            vs_current = (int)VSRead.Value;                     // get current vertical speed value from autopilot vertical speed bug variable
+                            hdg_current = (short)HDGRead.Value;                   // get current heading value from autopilot heading bug variable
+                            trk_current = (short)HDGRead.Value;                   // get current track value from autopilot heading bug variable
+                            vs_current = (short)VSRead.Value;                     // get current vertical speed value from autopilot vertical speed bug variable
                             // FPA is the VS bug value divided by 100 and rounded to one decimal.
                             // For example, -350 gives -3.5.
                             fpa_current = System.Math.Round((VSRead.Value / 100d), 1); // get current flight path angle value from autopilot vertical speed bug variable
@@ -228,7 +228,7 @@ namespace PMAirbus
                             // Both MACH and SPD values are captured on every mode change,
                             // whichever way it goes. The two branches below set the same flags.
                             mach_current = (int)MACHRead.Value;                 // get current mach value from autopilot mach bug variable 
-                            speed_current = (int)SPDRead.Value;                 // get current speed value from autopilot mach bug variable 
+                            speed_current = (short)SPDRead.Value;                 // get current speed value from autopilot mach bug variable 
                             
                             if (spdmode_current == true)                        // if flash light value is on
                             {
@@ -784,7 +784,7 @@ namespace PMAirbus
                                             }
                                             else
                                             {
-                                                if (eventName == EVENT_POWER_OFF) // if event name is power off
+                                                if (power_ONOFF_current == false && eventName == EVENT_POWER_OFF) // if event name is power off
                                                 {
                                                     _moduleParent.FireEvent(this, EventType.Trigger, EVENT_POWER_OFF, null); // fire power off event register event
                                                     power_ONOFF_flag = false;
@@ -1598,9 +1598,8 @@ namespace PMAirbus
                                     case EVENT_APPR_OFF: // APPR -  Approach mode off event
                                         if (appr_flag == true)
                                         {
-                                            // APPR ON requires both the on state and the ON name.
-                                            // Otherwise the OFF name fires, whatever the current
-                                            // state.
+                                            // APPR ON requires both the on state and the ON name,
+                                            // OFF the off state and the OFF name.
                                             if (appr_current == true && eventName == EVENT_APPR_ON) // if approach is on and event name is APPR - Approach mode on 
                                             {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_APPR_ON, null); // fire APPR - Approach mode on
@@ -1608,7 +1607,7 @@ namespace PMAirbus
                                             }
                                             else
                                             {
-                                                if (eventName == EVENT_APPR_OFF) // if event name is APPR -  Approach mode off
+                                                if (appr_current == false && eventName == EVENT_APPR_OFF) // if event name is APPR -  Approach mode off
                                                 {
                                                     _moduleParent.FireEvent(this, EventType.Trigger, EVENT_APPR_OFF, null); // fire APPR -  Approach mode off event register event
                                                     appr_flag = false;
@@ -1688,8 +1687,7 @@ namespace PMAirbus
 
                                     case EVENT_VSPEED_MANAGED_MODE: // mode for managed vertical speed
                                         // This is not change-gated. While button bit 26 is set,
-                                        // the event fires on every pass. The managed and selected
-                                        // cases test the same bit.
+                                        // the event fires on every pass.
                                         if (AirbusButtons32_63.Value[26] == true)
                                         {
                                             if (eventName == EVENT_VSPEED_MANAGED_MODE) // if event name is mode for managed vertical speed mode
@@ -1700,7 +1698,7 @@ namespace PMAirbus
                                         break;
 
                                     case EVENT_VSPEED_SELECTED_MODE: // mode for selected vertical speed
-                                        if (AirbusButtons32_63.Value[26] == true)
+                                        if (AirbusButtons32_63.Value[27] == true)
                                         {
                                             if (eventName == EVENT_VSPEED_SELECTED_MODE) // if event name is mode for selected vertical speed mode
                                             {
@@ -1976,7 +1974,7 @@ namespace PMAirbus
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_BRKFAN_HOT_ON, null);
                                                 brake_fan_hot_flag = false;
                                             }
-                                            if (eventName == EVENT_BRKFAN_HOT_OFF) {
+                                            if (brake_fan_hot_current == false && eventName == EVENT_BRKFAN_HOT_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_BRKFAN_HOT_OFF, null);
                                                 brake_fan_hot_flag = false;
                                             }
@@ -1990,7 +1988,7 @@ namespace PMAirbus
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_BRKFAN_ON_ON, null);
                                                 brake_fan_on_flag = false;
                                             }
-                                            if (eventName == EVENT_BRKFAN_ON_OFF) {
+                                            if (brake_fan_on_current == false && eventName == EVENT_BRKFAN_ON_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_BRKFAN_ON_OFF, null);
                                                 brake_fan_on_flag = false;
                                             }
@@ -2041,15 +2039,11 @@ namespace PMAirbus
                                     case EVENT_MASTER_CAUTION_OFF: // A32 Master Caution Off
                                     case EVENT_MASTER_CAUTION_ON: // A32 Master Caution On
                                         if (master_caution_flag == true) {
-                                            // The OFF name fires whatever the current state. A
-                                            // turn-on followed by an OFF name in the same pass
-                                            // therefore sends OFF after ON. The brake fan, master
-                                            // caution, warning and autoland cases all share this.
                                             if (master_caution_current == true && eventName == EVENT_MASTER_CAUTION_ON) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_MASTER_CAUTION_ON, null);
                                                 master_caution_flag = false;
                                             }
-                                            if (eventName == EVENT_MASTER_CAUTION_OFF) {
+                                            if (master_caution_current == false && eventName == EVENT_MASTER_CAUTION_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_MASTER_CAUTION_OFF, null);
                                                 master_caution_flag = false;
                                             }
@@ -2063,7 +2057,7 @@ namespace PMAirbus
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_MASTER_WARNING_ON, null);
                                                 master_warn_flag = false;
                                             }
-                                            if (eventName == EVENT_MASTER_WARNING_OFF) {
+                                            if (master_warn_current == false && eventName == EVENT_MASTER_WARNING_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_MASTER_WARNING_OFF, null);
                                                 master_warn_flag = false;
                                             }
@@ -2077,7 +2071,7 @@ namespace PMAirbus
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_AUTOLAND_ON, null);
                                                 autoland_flag = false;
                                             }
-                                            if (eventName == EVENT_AUTOLAND_OFF) {
+                                            if (autoland_current == false && eventName == EVENT_AUTOLAND_OFF) {
                                                 _moduleParent.FireEvent(this, EventType.Trigger, EVENT_AUTOLAND_OFF, null);
                                                 autoland_flag = false;
                                             }
