@@ -502,10 +502,9 @@ namespace SeldaVia.UI
         {
             // Setting the track bar raises ValueChanged whenever the value actually changes, which
             // sends its own scaled step command before the exact step count below is sent. The
-            // decimal quotient is truncated by the cast, so 200 steps gives 200 / 19 = 10.52 and a
-            // track bar value of 10. A result outside the track bar's Minimum..Maximum throws
-            // ArgumentOutOfRangeException before any command is sent.
-            trackBar1.Value = (int)(numericSteps.Value / 19);
+            // decimal quotient is truncated by the cast, so 200 steps with a calibration of 19
+            // gives 10.52 and a track bar value of 10.
+            trackBar1.Value = (int)(numericSteps.Value / AppSettings.Instance.MotorCalibration);
             this._tqWorker.CommandStepperMotor(1, (int)(numericSpeed.Value),(int)(numericSteps.Value));
         }
 

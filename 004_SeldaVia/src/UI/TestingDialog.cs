@@ -501,36 +501,36 @@ namespace SeldaVia.UI
         {
             _glareWorker.DeviceChangeStateEvent += _worker_DeviceChangeStateEvent;
             _glareWorker.InputChangeStateEvent += _worker_InputChangeStateEvent;
-            // The first start passes secondAttempt as false; a retry would pass true.
-            _glareWorker.Start(secondAttempt: false);
+            // Not waiting for a connection: a panel not found is reported once as not connected.
+            _glareWorker.Start(false);
 
             _mipWorker.DeviceChangeStateEvent += _worker_DeviceChangeStateEvent;
             _mipWorker.InputChangeStateEvent += _worker_InputChangeStateEvent;
-            _mipWorker.Start(secondAttempt: false);
+            _mipWorker.Start(false);
 
             _pedestalWorker.DeviceChangeStateEvent += _worker_DeviceChangeStateEvent;
             _pedestalWorker.InputChangeStateEvent += _worker_InputChangeStateEvent;
-            _pedestalWorker.Start(secondAttempt: false);
+            _pedestalWorker.Start(false);
 
             _overheadWorker.DeviceChangeStateEvent += _worker_DeviceChangeStateEvent;
             _overheadWorker.InputChangeStateEvent += _worker_InputChangeStateEvent;
-            _overheadWorker.Start(secondAttempt: false);
+            _overheadWorker.Start(false);
 
             _mcdu1Worker.DeviceChangeStateEvent += _worker_DeviceChangeStateEvent;
             _mcdu1Worker.InputChangeStateEvent += _worker_InputChangeStateEvent;
-            _mcdu1Worker.Start(secondAttempt: false);
+            _mcdu1Worker.Start(false);
 
             _mcdu2Worker.DeviceChangeStateEvent += _worker_DeviceChangeStateEvent;
             _mcdu2Worker.InputChangeStateEvent += _worker_InputChangeStateEvent;
-            _mcdu2Worker.Start(secondAttempt: false);
+            _mcdu2Worker.Start(false);
 
             _md80mcpWorker.DeviceChangeStateEvent += _worker_DeviceChangeStateEvent;
             _md80mcpWorker.InputChangeStateEvent += _worker_InputChangeStateEvent;
-            _md80mcpWorker.Start(secondAttempt: false);
+            _md80mcpWorker.Start(false);
 
             _tqWorker.DeviceChangeStateEvent += _worker_DeviceChangeStateEvent;
             _tqWorker.InputChangeStateEvent += _worker_InputChangeStateEvent;
-            _tqWorker.Start(secondAttempt: false);
+            _tqWorker.Start(false);
         }
 
         #endregion Private methods
