@@ -25,10 +25,12 @@ namespace SeldaVia.Addins
         private static readonly string SECTION_NAME = "profilerSettings";
 
         /// <summary>
-        /// Private so that callers go through Instance. Save also uses it to build a section when
-        /// the file has none.
+        /// Callers go through Instance. Save also uses it to build a section when the file has
+        /// none. Public because Mono's configuration writer creates the section through a public
+        /// parameterless constructor; with a private one every save after the first throws and
+        /// leaves Settings.config cut short.
         /// </summary>
-        private AppSettings()
+        public AppSettings()
         {
         }
 

@@ -1531,7 +1531,7 @@ namespace SeldaVia.UI
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(40, 13);
             this.label6.TabIndex = 18;
-            this.label6.Text = "ND-CS";
+            this.label6.Text = "ND-FO";
             // 
             // label5
             // 
