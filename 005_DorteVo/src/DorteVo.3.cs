@@ -5,7 +5,6 @@ namespace DorteVo
     using FSUIPC;
     using Timer = System.Timers.Timer;
     using SeldaVia.Framework;
-    using SeldaVia.Framework.Devices.OutputData;
 
 
     public partial class DorteVo : IModule

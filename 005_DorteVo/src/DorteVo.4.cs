@@ -36,7 +36,7 @@ namespace DorteVo
                         // raised. A flag stays raised until the matching send in the switch clears
                         // it, so a change is sent at most once and is not lost while its event
                         // waits.
-                        speedDOT_current = (short)(AIRSPEED_MANAGEMENT_MODE.Value);
+                        speedDOT_current = (byte)(AIRSPEED_MANAGEMENT_MODE.Value);
                         if (speedDOT_current != speedDOT_old)
                         {
                             speedDOT_flag = true;
@@ -948,7 +948,7 @@ namespace DorteVo
                                 case EVENT_AIRSPEED_DOT_OFF:  //A320
                                     // The value is read again here, but the decision still depends
                                     // only on speedDOT_flag from the read phase.
-                                    speedDOT_current = (short)(AIRSPEED_MANAGEMENT_MODE.Value);
+                                    speedDOT_current = (byte)(AIRSPEED_MANAGEMENT_MODE.Value);
                                     if (speedDOT_flag)
                                     {
                                         if (speedDOT_current == 1)

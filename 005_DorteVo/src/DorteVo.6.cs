@@ -1197,7 +1197,7 @@ namespace DorteVo
                                 if (fcu_dimmer_old < 15)
                                 {
                                     fcu_dimmer_current = (byte)(fcu_dimmer_old + 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.FCU, fcu_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Glare, fcu_dimmer_current);
                                     fcu_dimmer_old = fcu_dimmer_current;
                                 }
                             }
@@ -1206,7 +1206,7 @@ namespace DorteVo
                                 if (fcu_dimmer_old > 0)
                                 {
                                     fcu_dimmer_current = (byte)(fcu_dimmer_old - 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.FCU, fcu_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Glare, fcu_dimmer_current);
                                     fcu_dimmer_old = fcu_dimmer_current;
                                 }
                             }

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Threading;
 using FSUIPC;
 using SeldaVia.Framework;
-using SeldaVia.Framework.Utilities;
 
 using System.Timers;
 namespace DorteVo
@@ -1049,61 +1048,11 @@ namespace DorteVo
         private static System.Timers.Timer RadioTimer;
         private static System.Timers.Timer RudderTrimTimer;
 
-        /// <summary>
-        /// Each FSUIPC Offset field reads or writes sizeof(T) bytes starting at the given address:
-        /// int is 4 bytes, short 2, byte 1, float 4 and long 8. The FSUIPC client adds offsets
-        /// created without a group name to its default group. The current value is only exchanged
-        /// with the simulator when that group is processed, not when the field is read or assigned.
-        /// </summary>
-        private FSUIPC.Offset<int> SPD = new FSUIPC.Offset<int>(0x7b40);
-        private FSUIPC.Offset<int> MACH = new FSUIPC.Offset<int>(0x7b50);
-        private FSUIPC.Offset<int> HDG = new FSUIPC.Offset<int>(0x7b48);
-        private FSUIPC.Offset<int> TRK = new FSUIPC.Offset<int>(0x7b4c);
-        private FSUIPC.Offset<int> ALT = new FSUIPC.Offset<int>(0x7b44);
-        private FSUIPC.Offset<int> VS = new FSUIPC.Offset<int>(0x7b54);
-        /// <summary>
-        /// FPA is read from one address and written through another. Reading FPAWRITE does not
-        /// report the value shown by FPAREAD.
-        /// </summary>
-        private FSUIPC.Offset<int> FPAREAD = new FSUIPC.Offset<int>(0x7b3c);
-        private FSUIPC.Offset<int> FPAWRITE = new FSUIPC.Offset<int>(0x7b58);
-
-        private FSUIPC.Offset<short> CPT_QNH_Display = new FSUIPC.Offset<short>(0x7326);
-        private FSUIPC.Offset<short> QNH = new FSUIPC.Offset<short>(0x0330);
-        /// <summary>
-        /// This int is public, so code outside this class can write it.
-        /// </summary>
-        public FSUIPC.Offset<int> FSUIPCControll = new FSUIPC.Offset<int>(0x7b00);
-        public FSUIPC.Offset<int> FSUIPCControll_parameter = new FSUIPC.Offset<int>(0x7b04);
-        public FSUIPC.Offset<int> ElevatorTrim = new FSUIPC.Offset<int>(0x6200);
-        public FSUIPC.Offset<short> RUDDER_TRIM = new FSUIPC.Offset<short>(0x7e0e);
-        /// <summary>
-        /// This string offset covers a fixed 256-byte block starting at 0x7b0c.
-        /// </summary>
-        public FSUIPC.Offset<string> Macro = new FSUIPC.Offset<string>(0x7b0c, 256);
-        public FSUIPC.Offset<byte> SPEED_MODE = new FSUIPC.Offset<byte>(0x7b78);
-        public FSUIPC.Offset<byte> GUIDANCE_MODE = new FSUIPC.Offset<byte>(0x7b7a);
-        public FSUIPC.Offset<byte> ALTITUDE_UNIT = new FSUIPC.Offset<byte>(0x7b76);
-        public FSUIPC.Offset<byte> AIRSPEED_MANAGEMENT_MODE = new FSUIPC.Offset<byte>(0x7B42);
-        public FSUIPC.Offset<byte> HEADING_MANAGEMENT_MODE = new FSUIPC.Offset<byte>(0x7b4a);
-        public FSUIPC.Offset<byte> VSPEED_MANAGEMENT_MODE = new FSUIPC.Offset<byte>(0x7b46);
 
 
-        private FSUIPC.Offset<byte> FDCsLight = new FSUIPC.Offset<byte>(0x73ea);
-        private FSUIPC.Offset<byte> ILSLed = new FSUIPC.Offset<byte>(0x73f1);
-        private FSUIPC.Offset<byte> CSTRLed = new FSUIPC.Offset<byte>(0x73ee);
-        private FSUIPC.Offset<byte> WPTLed = new FSUIPC.Offset<byte>(0x73ef);
-        private FSUIPC.Offset<byte> VORDLed = new FSUIPC.Offset<byte>(0x73f0);
-        private FSUIPC.Offset<byte> NDBLed = new FSUIPC.Offset<byte>(0x73ec);
-        private FSUIPC.Offset<byte> ARPTLed = new FSUIPC.Offset<byte>(0x73ed);
 
 
-        private FSUIPC.Offset<byte> AP1Led = new FSUIPC.Offset<byte>(0x73fe);
-        private FSUIPC.Offset<byte> AP2Led = new FSUIPC.Offset<byte>(0x73ff);
-        private FSUIPC.Offset<byte> ATHRLed = new FSUIPC.Offset<byte>(0x7400);
-        private FSUIPC.Offset<byte> EXPEDLed = new FSUIPC.Offset<byte>(0x73fc);
-        private FSUIPC.Offset<byte> APPRLed = new FSUIPC.Offset<byte>(0x73fb);
-        private FSUIPC.Offset<byte> LOCLed = new FSUIPC.Offset<byte>(0x73fd);
+
      
 
         /// <summary>
@@ -1111,48 +1060,32 @@ namespace DorteVo
         /// from the latest read, _old the value last acted on, and _flag a per-item marker. Fields
         /// without an initializer start at the type default: 0 for numbers and false for bool.
         /// </summary>
-        byte fcu_dimmer_current;
-        byte fcu_dimmer_old;
         byte speed_managementmode_current;
         byte speed_managementmode_old;
-        bool speed_managementmode_flag = false;
         byte speedmode_current = 0;
         byte speedmode_old = 0;
-        bool speedmode_flag = false;
-        bool machmode_flag = false;
         int mach_current = 0;
         int mach_old = 0;
-        bool mach_flag = false;
         int speed_current = 0;
         int speed_old = 0;
-        bool speed_flag = false;
         byte speedDOT_current;
         byte speedDOT_old;
-        bool speedDOT_flag = false;
         byte heading_managementmode_current;
         byte heading_managementmode_old;
-        bool heading_managementmode_flag = false;
         short headingmode_current = 0;
         short headingmode_old = 0;
-        bool headingmode_flag = false;
         int heading_current = 0;
         int heading_old = 0;
-        bool heading_flag = false;
         int trk_current = 0;
         int trk_old = 0;
-        bool trk_flag = false;
         byte headingDOT_current;
         byte headingDOT_old;
-        bool headingDOT_flag = false;
         int altitude_current = 0;
         int altitude_old = 0;
-        bool altitude_flag = false;
         byte altitude_mode_current;
         byte altitude_mode_old;
-        bool altitude_mode_flag = false;
         int vs_current = 0;
         int vs_old = 0;
-        bool vs_flag = false;
         /// <summary>
         /// The FPA value is held as a double here but written as an int through fpa_current_write.
         /// A conversion therefore happens between the two fields.
@@ -1160,114 +1093,69 @@ namespace DorteVo
         double fpa_current = 0;
         double fpa_old = 0;
         int fpa_current_write = 0;
-        bool fpa_flag = false;
         byte vsmode_current;
         byte vsmode_old;
-        bool vsmode_flag = false;
         byte vs_managementmode_current;
         byte vs_managementmode_old;
-        bool vs_managementmode_flag = false;
         byte ap1_current = 0;
         byte ap1_old = 0;
-        bool ap1_flag = false;
         byte ap2_current = 0;
         byte ap2_old = 0;
-        bool ap2_flag = false;
         byte athr_current = 0;
         byte athr_old = 0;
-        bool athr_flag = false;
         byte appr_current = 0;
         byte appr_old = 0;
-        bool appr_flag = false;
         byte exped_current = 0;
         byte exped_old = 0;
-        bool exped_flag = false;
         byte loc_current = 0;
         byte loc_old = 0;
-        bool loc_flag = false;
         /// <summary>
         /// This is a single byte with no old or flag partner, unlike the tracked states around it.
         /// </summary>
         byte altitude_100_1000 = 0;
-        bool lat_label = false;
         byte ilsCS_current = 0;
         byte ilsCS_old = 0;
-        bool ilsCS_flag = false;
         byte fdCS_current = 0;
         byte fdCS_old = 0;
-        bool fdCS_flag = false;
         /// <summary>
         /// The barometric values are doubles, while the simulator offsets they relate to (QNH,
         /// CPT_QNH_Display) are shorts. A conversion therefore happens between the two.
         /// </summary>
         double inHgCS_current = 0;
         double inHgCS_old = 0;
-        bool inHgCS_flag = false;
         double hPaCS_current = 0;
         double hPaCS_old = 0;
-        bool hPaCS_flag = false;
         byte barometricCS_mode_current;
         byte barometricCS_mode_old;
-        bool barometricCS_mode_flag = false;
         short altimeterCSmode_current;
         short altimeterCSmode_old;
-        bool altimeterCSmode_flag = false;
         byte cstrCS_current = 0;
         byte cstrCS_old = 0;
-        bool cstrCS_flag = false;
         byte wptCS_current = 0;
         byte wptCS_old = 0;
-        bool wptCS_flag = false;
         byte vordCS_current = 0;
         byte vordCS_old = 0;
-        bool vordCS_flag = false;
         byte ndbCS_current = 0;
         byte ndbCS_old = 0;
-        bool ndbCS_flag = false;
         byte arptCS_current = 0;
         byte arptCS_old = 0;
-        bool arptCS_flag = false;
         byte master_caution_current;
         byte master_caution_old;
-        bool master_caution_flag = false;
         byte master_warn_current;
         byte master_warn_old;
-        bool master_warn_flag = false;
 
-        /// <summary>
-        /// The gear positions use two flags each, _flag and _flag1, so two separate conditions can
-        /// be tracked per leg.
-        /// </summary>
-        int gear_nose_current = 0;
-        int gear_nose_old = 0;
-        bool gear_nose_flag = false;
-        bool gear_nose_flag1 = false;
-        int gear_left_current = 0;
-        int gear_left_old = 0;
-        bool gear_left_flag = false;
-        bool gear_left_flag1 = false;
-        int gear_right_current = 0;
-        int gear_right_old = 0;
-        bool gear_right_flag = false;
-        bool gear_right_flag1 = false;
         byte autobrake_LO_current;
         byte autobrake_LO_old;
-        bool autobrake_LO_flag = false;
         byte autobrake_MED_current;
         byte autobrake_MED_old;
-        bool autobrake_MED_flag = false;
         byte autobrake_MAX_current;
         byte autobrake_MAX_old;
-        bool autobrake_MAX_flag = false;
         byte autobrake_LO_DECEL_current;
         byte autobrake_LO_DECEL_old;
-        bool autobrake_LO_DECEL_flag = false;
         byte autobrake_MED_DECEL_current;
         byte autobrake_MED_DECEL_old;
-        bool autobrake_MED_DECEL_flag = false;
         byte autobrake_MAX_DECEL_current;
         byte autobrake_MAX_DECEL_old;
-        bool autobrake_MAX_DECEL_flag = false;
 
 
         short vor1_current;
@@ -1309,124 +1197,85 @@ namespace DorteVo
         /// The radio-panel buttons are plain bools. Only some of them have a matching _flag field.
         /// </summary>
         bool VHF1_button;
-        bool VHF1_button_flag = false;
         bool VHF2_button;
-        bool VHF2_button_flag = false;
         bool VHF3_button;
         bool HF1_button;
         bool HF2_button;
         bool AM_button;
         bool NAV_button;
-        bool NAV_button_flag = false;
         bool VOR_button;
-        bool VOR_button_flag = false;
         bool ILS_button;
-        bool ILS_button_flag = false;
         bool MLS_button;
         bool ADF_button;
-        bool ADF_button_flag = false;
         bool BFO_button;
         bool RADIO_CS_onoff;
-        bool RADIO_CS_onoff_flag = false;
 
         byte ecam_ENG_current;
         byte ecam_ENG_old;
-        bool ecam_ENG_flag = false;
         byte ecam_BLEED_current;
         byte ecam_BLEED_old;
-        bool ecam_BLEED_flag = false;
         byte ecam_PRESS_current;
         byte ecam_PRESS_old;
-        bool ecam_PRESS_flag = false;
         byte ecam_ELEC_current;
         byte ecam_ELEC_old;
-        bool ecam_ELEC_flag = false;
         byte ecam_HYD_current;
         byte ecam_HYD_old;
-        bool ecam_HYD_flag = false;
         byte ecam_FUEL_current;
         byte ecam_FUEL_old;
-        bool ecam_FUEL_flag = false;
         byte ecam_APU_current;
         byte ecam_APU_old;
-        bool ecam_APU_flag = false;
         byte ecam_COND_current;
         byte ecam_COND_old;
-        bool ecam_COND_flag = false;
         byte ecam_DOOR_current;
         byte ecam_DOOR_old;
-        bool ecam_DOOR_flag = false;
         byte ecam_WHEEL_current;
         byte ecam_WHEEL_old;
-        bool ecam_WHEEL_flag = false;
         byte ecam_FCTL_current;
         byte ecam_FCTL_old;
-        bool ecam_FCTL_flag = false;
         byte ecam_STS_current;
         byte ecam_STS_old;
-        bool ecam_STS_flag = false;
 
         byte engine_MODE_switch_current;
         byte engine_MODE_switch_old;
-        bool engine_MODE_switch_flag = false;
         byte engine1_MASTER_switch_current;
         byte engine1_MASTER_switch_old;
-        bool engine1_MASTER_switch_flag = false;
         byte engine2_MASTER_switch_current;
         byte engine2_MASTER_switch_old;
-        bool engine2_MASTER_switch_flag = false;
         byte engine3_MASTER_switch_current;
         byte engine3_MASTER_switch_old;
-        bool engine3_MASTER_switch_flag = false;
         byte engine4_MASTER_switch_current;
         byte engine4_MASTER_switch_old;
-        bool engine4_MASTER_switch_flag = false;
 
         byte engine1_LEVER_position_current;
         byte engine1_LEVER_position_old;
-        bool engine1_LEVER_position_flag = false;
         byte engine2_LEVER_position_current;
         byte engine2_LEVER_position_old;
-        bool engine2_LEVER_position_flag = false;
         byte engine3_LEVER_position_current;
         byte engine3_LEVER_position_old;
-        bool engine3_LEVER_position_flag = false;
         byte engine4_LEVER_position_current;
         byte engine4_LEVER_position_old;
-        bool engine4_LEVER_position_flag = false;
 
         byte engine1_FADEC_mode_current;
         byte engine1_FADEC_mode_old;
-        bool engine1_FADEC_mode_flag = false;
         byte engine2_FADEC_mode_current;
         byte engine2_FADEC_mode_old;
-        bool engine2_FADEC_mode_flag = false;
         byte engine3_FADEC_mode_current;
         byte engine3_FADEC_mode_old;
-        bool engine3_FADEC_mode_flag = false;
         byte engine4_FADEC_mode_current;
         byte engine4_FADEC_mode_old;
-        bool engine4_FADEC_mode_flag = false;
 
         byte engine1_REVERSE_current;
         byte engine1_REVERSE_old;
-        bool engine1_REVERSE_flag = false;
         byte engine2_REVERSE_current;
         byte engine2_REVERSE_old;
-        bool engine2_REVERSE_flag = false;
         byte engine3_REVERSE_current;
         byte engine3_REVERSE_old;
-        bool engine3_REVERSE_flag = false;
         byte engine4_REVERSE_current;
         byte engine4_REVERSE_old;
-        bool engine4_REVERSE_flag = false;
 
         int aileron_trim_current;
         int aileron_trim_old;
-        bool aileron_trim_flag = false;
         int elevator_trim_current;
-        int elevator_trim_old;
-        bool elevator_trim_flag = false;
         /// <summary>
         /// trim is a working value with no current/old pair, unlike the trim readings above it.
         /// </summary>
@@ -1434,7 +1283,6 @@ namespace DorteVo
 
         double rudder_trim_current;
         double rudder_trim_old;
-        bool rudder_trim_flag = false;
 
         /// <summary>
         /// The overhead annunciator states are a mix of bool and byte. Byte fields can hold more
@@ -1442,642 +1290,287 @@ namespace DorteVo
         /// </summary>
         bool ovhdGALLEYShedFAULT_current;
         bool ovhdGALLEYShedFAULT_old;
-        bool ovhdGALLEYShedFAULT_flag = false;
         bool ovhdGALLEYShedOFF_current;
         bool ovhdGALLEYShedOFF_old;
-        bool ovhdGALLEYShedOFF_flag = false;
         bool ovhdBAT1FAULT_current;
         bool ovhdBAT1FAULT_old;
-        bool ovhdBAT1FAULT_flag = false;
         byte ovhdBAT1OFF_current;
         byte ovhdBAT1OFF_old;
-        bool ovhdBAT1OFF_flag = false;
         bool ovhdBAT2FAULT_current;
         bool ovhdBAT2FAULT_old;
-        bool ovhdBAT2FAULT_flag = false;
         byte ovhdBAT2OFF_current;
         byte ovhdBAT2OFF_old;
-        bool ovhdBAT2OFF_flag = false;
         bool ovhdACESSFeedFAULT_current;
         bool ovhdACESSFeedFAULT_old;
-        bool ovhdACESSFeedFAULT_flag = false;
         bool ovhdACESSFeedALTN_current;
         bool ovhdACESSFeedALTN_old;
-        bool ovhdACESSFeedALTN_flag = false;
         byte ovhdELECGen1FAULT_current;
         byte ovhdELECGen1FAULT_old;
-        bool ovhdELECGen1FAULT_flag = false;
         byte ovhdELECGen1OFF_current;
         byte ovhdELECGen1OFF_old;
-        bool ovhdELECGen1OFF_flag = false;
         byte ovhdELECGen2FAULT_current;
         byte ovhdELECGen2FAULT_old;
-        bool ovhdELECGen2FAULT_flag = false;
         byte ovhdELECGen2OFF_current;
         byte ovhdELECGen2OFF_old;
-        bool ovhdELECGen2OFF_flag = false;
         byte ovhdELECGen3FAULT_current;
         byte ovhdELECGen3FAULT_old;
-        bool ovhdELECGen3FAULT_flag = false;
         byte ovhdELECGen3OFF_current;
         byte ovhdELECGen3OFF_old;
-        bool ovhdELECGen3OFF_flag = false;
         byte ovhdELECGen4FAULT_current;
         byte ovhdELECGen4FAULT_old;
-        bool ovhdELECGen4FAULT_flag = false;
         byte ovhdELECGen4OFF_current;
         byte ovhdELECGen4OFF_old;
-        bool ovhdELECGen4OFF_flag = false;
         bool ovhdELECAPUGenFAULT_current;
         bool ovhdELECAPUGenFAULT_old;
-        bool ovhdELECAPUGenFAULT_flag = false;
         byte ovhdELECAPUGenOFF_current;
         byte ovhdELECAPUGenOFF_old;
-        bool ovhdELECAPUGenOFF_flag = false;
         bool ovhdBUSTieOFF_current;
         bool ovhdBUSTieOFF_old;
-        bool ovhdBUSTieOFF_flag = false;
         byte ovhdELECEXTPwr_current;
         byte ovhdELECEXTPwr_old;
-        bool ovhdELECEXTPwr_flag = false;
         bool ovhdRATEMERGenFAULT_current;
         bool ovhdRATEMERGenFAULT_old;
-        bool ovhdRATEMERGenFAULT_flag = false;
         bool ovhdGPWSSysFAULT_current;
         bool ovhdGPWSSysFAULT_old;
-        bool ovhdGPWSSysFAULT_flag = false;
         bool ovhdGPWSSysOFF_current;
         bool ovhdGPWSSysOFF_old;
-        bool ovhdGPWSSysOFF_flag = false;
         bool ovhdGPWSGSOFF_current;
         bool ovhdGPWSGSOFF_old;
-        bool ovhdGPWSGSOFF_flag = false;
         bool ovhdGPWSFlapOFF_current;
         bool ovhdGPWSFlapOFF_old;
-        bool ovhdGPWSFlapOFF_flag = false;
         bool ovhdGPWSLDGFlap3ON_current;
         bool ovhdGPWSLDGFlap3ON_old;
-        bool ovhdGPWSLDGFlap3ON_flag = false;
         bool ovhdPACK1FAULT_current;
         bool ovhdPACK1FAULT_old;
-        bool ovhdPACK1FAULT_flag = false;
         byte ovhdPACK1OFF_current;
         byte ovhdPACK1OFF_old;
-        bool ovhdPACK1OFF_flag = false;
         bool ovhdPACK2FAULT_current;
         bool ovhdPACK2FAULT_old;
-        bool ovhdPACK2FAULT_flag = false;
         byte ovhdPACK2OFF_current;
         byte ovhdPACK2OFF_old;
-        bool ovhdPACK2OFF_flag = false;
         bool ovhdENG1BleedFAULT_current;
         bool ovhdENG1BleedFAULT_old;
-        bool ovhdENG1BleedFAULT_flag = false;
         byte ovhdENG1BleedOFF_current;
         byte ovhdENG1BleedOFF_old;
-        bool ovhdENG1BleedOFF_flag = false;
         bool ovhdENG2BleedFAULT_current;
         bool ovhdENG2BleedFAULT_old;
-        bool ovhdENG2BleedFAULT_flag = false;
         byte ovhdENG2BleedOFF_current;
         byte ovhdENG2BleedOFF_old;
-        bool ovhdENG2BleedOFF_flag = false;
         byte ovhdENG3BleedOFF_current;
         byte ovhdENG3BleedOFF_old;
-        bool ovhdENG3BleedOFF_flag = false;
         byte ovhdENG4BleedOFF_current;
         byte ovhdENG4BleedOFF_old;
-        bool ovhdENG4BleedOFF_flag = false;
         bool ovhdBACKLtPowerONOFF_current;
         bool ovhdBACKLtPowerONOFF_old;
-        bool ovhdBACKLtPowerONOFF_flag = false;
         bool ovhdRAMAirON_current;
         bool ovhdRAMAirON_old;
-        bool ovhdRAMAirON_flag = false;
         bool ovhdAPUBleedFAULT_current;
         bool ovhdAPUBleedFAULT_old;
-        bool ovhdAPUBleedFAULT_flag = false;
         byte ovhdAPUBleedON_current;
         byte ovhdAPUBleedON_old;
-        bool ovhdAPUBleedON_flag = false;
         byte ovhdPROBEHeatON_current;
         byte ovhdPROBEHeatON_old;
-        bool ovhdPROBEHeatON_flag = false;
         bool ovhdPROBEHeatFAULT_current;
         bool ovhdPROBEHeatFAULT_old;
-        bool ovhdPROBEHeatFAULT_flag = false;
         bool ovhdHOTAirFAULT_current;
         bool ovhdHOTAirFAULT_old;
-        bool ovhdHOTAirFAULT_flag = false;
         byte ovhdHOTAir1OFF_current;
         byte ovhdHOTAir1OFF_old;
-        bool ovhdHOTAir1OFF_flag = false;
         byte ovhdHOTAir2OFF_current;
         byte ovhdHOTAir2OFF_old;
-        bool ovhdHOTAir2OFF_flag = false;
         bool ovhdWINGAiFAULT_current;
         bool ovhdWINGAiFAULT_old;
-        bool ovhdWINGAiFAULT_flag = false;
         byte ovhdWINGAiON_current;
         byte ovhdWINGAiON_old;
-        bool ovhdWINGAiON_flag = false;
         bool ovhdENG1AiFAULT_current;
         bool ovhdENG1AiFAULT_old;
-        bool ovhdENG1AiFAULT_flag = false;
         byte ovhdENG1AiON_current;
         byte ovhdENG1AiON_old;
-        bool ovhdENG1AiON_flag = false;
         bool ovhdENG2AiFAULT_current;
         bool ovhdENG2AiFAULT_old;
-        bool ovhdENG2AiFAULT_flag = false;
         byte ovhdENG2AiON_current;
         byte ovhdENG2AiON_old;
-        bool ovhdENG2AiON_flag = false;
         byte ovhdENG3AiON_current;
         byte ovhdENG3AiON_old;
-        bool ovhdENG3AiON_flag = false;
         byte ovhdENG4AiON_current;
         byte ovhdENG4AiON_old;
-        bool ovhdENG4AiON_flag = false;
         bool ovhdCABPRESSModeFAULT_current;
         bool ovhdCABPRESSModeFAULT_old;
-        bool ovhdCABPRESSModeFAULT_flag = false;
         bool ovhdCABPRESSModeMAN_current;
         bool ovhdCABPRESSModeMAN_old;
-        bool ovhdCABPRESSModeMAN_flag = false;
         bool ovhdDITCHINGON_current;
         bool ovhdDITCHINGON_old;
-        bool ovhdDITCHINGON_flag = false;
         bool ovhdAPUMasterFAULT_current;
         bool ovhdAPUMasterFAULT_old;
-        bool ovhdAPUMasterFAULT_flag = false;
         byte ovhdAPUMasterON_current;
         byte ovhdAPUMasterON_old;
-        bool ovhdAPUMasterON_flag = false;
         byte ovhdAPUStart_current;
         byte ovhdAPUStart_old;
-        bool ovhdAPUStart_flag = false;
         bool ovhdAPUStartON_current;
         bool ovhdAPUStartON_old;
-        bool ovhdAPUStartON_flag = false;
         bool ovhdFWDISOLValveFAULT_current;
         bool ovhdFWDISOLValveFAULT_old;
-        bool ovhdFWDISOLValveFAULT_flag = false;
         bool ovhdFWDISOLValveOFF_current;
         bool ovhdFWDISOLValveOFF_old;
-        bool ovhdFWDISOLValveOFF_flag = false;
         bool ovhdAFTISOLValveFAULT_current;
         bool ovhdAFTISOLValveFAULT_old;
-        bool ovhdAFTISOLValveFAULT_flag = false;
         bool ovhdAFTISOLValveOFF_current;
         bool ovhdAFTISOLValveOFF_old;
-        bool ovhdAFTISOLValveOFF_flag = false;
         bool ovhdCARGOHOTAirFAULT_current;
         bool ovhdCARGOHOTAirFAULT_old;
-        bool ovhdCARGOHOTAirFAULT_flag = false;
         bool ovhdCARGOHOTAirOFF_current;
         bool ovhdCARGOHOTAirOFF_old;
-        bool ovhdCARGOHOTAirOFF_flag = false;
         bool ovhdENG1MANStartON_current;
         bool ovhdENG1MANStartON_old;
-        bool ovhdENG1MANStartON_flag = false;
         bool ovhdENG2MANStartON_current;
         bool ovhdENG2MANStartON_old;
-        bool ovhdENG2MANStartON_flag = false;
         bool ovhdENG1HYDPumpFAULT_current;
         bool ovhdENG1HYDPumpFAULT_old;
-        bool ovhdENG1HYDPumpFAULT_flag = false;
         bool ovhdENG1HYDPumpOFF_current;
         bool ovhdENG1HYDPumpOFF_old;
-        bool ovhdENG1HYDPumpOFF_flag = false;
         bool ovhdENG2HYDPumpFAULT_current;
         bool ovhdENG2HYDPumpFAULT_old;
-        bool ovhdENG2HYDPumpFAULT_flag = false;
         bool ovhdENG2HYDPumpOFF_current;
         bool ovhdENG2HYDPumpOFF_old;
-        bool ovhdENG2HYDPumpOFF_flag = false;
         bool ovhdBLUEELECPumpFAULT_current;
         bool ovhdBLUEELECPumpFAULT_old;
-        bool ovhdBLUEELECPumpFAULT_flag = false;
         bool ovhdBLUEELECPumpOFF_current;
         bool ovhdBLUEELECPumpOFF_old;
-        bool ovhdBLUEELECPumpOFF_flag = false;
         bool ovhdPTUFAULT_current;
         bool ovhdPTUFAULT_old;
-        bool ovhdPTUFAULT_flag = false;
         bool ovhdPTUOFF_current;
         bool ovhdPTUOFF_old;
-        bool ovhdPTUOFF_flag = false;
         bool ovhdYELLOWELECPumpFAULT_current;
         bool ovhdYELLOWELECPumpFAULT_old;
-        bool ovhdYELLOWELECPumpFAULT_flag = false;
         bool ovhdYELLOWELECPumpOFF_current;
         bool ovhdYELLOWELECPumpOFF_old;
-        bool ovhdYELLOWELECPumpOFF_flag = false;
         bool ovhdFUELXfeedOPEN_current;
         bool ovhdFUELXfeedOPEN_old;
-        bool ovhdFUELXfeedOPEN_flag = false;
         bool ovhdFUELXfeedON_current;
         bool ovhdFUELXfeedON_old;
-        bool ovhdFUELXfeedON_flag = false;
         bool ovhdLTK1FAULT_current;
         bool ovhdLTK1FAULT_old;
-        bool ovhdLTK1FAULT_flag = false;
         bool ovhdLTK1OFF_current;
         bool ovhdLTK1OFF_old;
-        bool ovhdLTK1OFF_flag = false;
         bool ovhdLTK2FAULT_current;
         bool ovhdLTK2FAULT_old;
-        bool ovhdLTK2FAULT_flag = false;
         bool ovhdLTK2OFF_current;
         bool ovhdLTK2OFF_old;
-        bool ovhdLTK2OFF_flag = false;
         bool ovhdRTK1FAULT_current;
         bool ovhdRTK1FAULT_old;
-        bool ovhdRTK1FAULT_flag = false;
         bool ovhdRTK1OFF_current;
         bool ovhdRTK1OFF_old;
-        bool ovhdRTK1OFF_flag = false;
         bool ovhdRTK2FAULT_current;
         bool ovhdRTK2FAULT_old;
-        bool ovhdRTK2FAULT_flag = false;
         bool ovhdRTK2OFF_current;
         bool ovhdRTK2OFF_old;
-        bool ovhdRTK2OFF_flag = false;
         bool ovhdCTR1FAULT_current;
         bool ovhdCTR1FAULT_old;
-        bool ovhdCTR1FAULT_flag = false;
         bool ovhdCTR1OFF_current;
         bool ovhdCTR1OFF_old;
-        bool ovhdCTR1OFF_flag = false;
         bool ovhdCTR2FAULT_current;
         bool ovhdCTR2FAULT_old;
-        bool ovhdCTR2FAULT_flag = false;
         bool ovhdCTR2OFF_current;
         bool ovhdCTR2OFF_old;
-        bool ovhdCTR2OFF_flag = false;
         bool ovhdFUELMODESelFAULT_current;
         bool ovhdFUELMODESelFAULT_old;
-        bool ovhdFUELMODESelFAULT_flag = false;
         bool ovhdFUELMODESelMAN_current;
         bool ovhdFUELMODESelMAN_old;
-        bool ovhdFUELMODESelMAN_flag = false;
         bool ovhdADR1FAULT_current;
         bool ovhdADR1FAULT_old;
-        bool ovhdADR1FAULT_flag = false;
         bool ovhdADR1OFF_current;
         bool ovhdADR1OFF_old;
-        bool ovhdADR1OFF_flag = false;
         bool ovhdADR2FAULT_current;
         bool ovhdADR2FAULT_old;
-        bool ovhdADR2FAULT_flag = false;
         bool ovhdADR2OFF_current;
         bool ovhdADR2OFF_old;
-        bool ovhdADR2OFF_flag = false;
         bool ovhdADR3FAULT_current;
         bool ovhdADR3FAULT_old;
-        bool ovhdADR3FAULT_flag = false;
         bool ovhdADR3OFF_current;
         bool ovhdADR3OFF_old;
-        bool ovhdADR3OFF_flag = false;
         bool ovhdIRS1_FAULT_current;
         bool ovhdIRS1_FAULT_old;
-        bool ovhdIRS1_FAULT_flag = false;
         bool ovhdIRS1_ALIGN_current;
         bool ovhdIRS1_ALIGN_old;
-        bool ovhdIRS1_ALIGN_flag = false;
         bool ovhdIRS2_FAULT_current;
         bool ovhdIRS2_FAULT_old;
-        bool ovhdIRS2_FAULT_flag = false;
         bool ovhdIRS2_ALIGN_current;
         bool ovhdIRS2_ALIGN_old;
-        bool ovhdIRS2_ALIGN_flag = false;
         bool ovhdIRS3_FAULT_current;
         bool ovhdIRS3_FAULT_old;
-        bool ovhdIRS3_FAULT_flag = false;
         bool ovhdIRS3_ALIGN_current;
         bool ovhdIRS3_ALIGN_old;
-        bool ovhdIRS3_ALIGN_flag = false;
         bool ovhdONBAT_current;
         bool ovhdONBAT_old;
-        bool ovhdONBAT_flag = false;
         bool ovhdELAC1FAULT_current;
         bool ovhdELAC1FAULT_old;
-        bool ovhdELAC1FAULT_flag = false;
         bool ovhdELAC1OFF_current;
         bool ovhdELAC1OFF_old;
-        bool ovhdELAC1OFF_flag = false;
         bool ovhdELAC2FAULT_current;
         bool ovhdELAC2FAULT_old;
-        bool ovhdELAC2FAULT_flag = false;
         bool ovhdELAC2OFF_current;
         bool ovhdELAC2OFF_old;
-        bool ovhdELAC2OFF_flag = false;
         bool ovhdSEC1FAULT_current;
         bool ovhdSEC1FAULT_old;
-        bool ovhdSEC1FAULT_flag = false;
         bool ovhdSEC1OFF_current;
         bool ovhdSEC1OFF_old;
-        bool ovhdSEC1OFF_flag = false;
         bool ovhdSEC2FAULT_current;
         bool ovhdSEC2FAULT_old;
-        bool ovhdSEC2FAULT_flag = false;
         bool ovhdSEC2OFF_current;
         bool ovhdSEC2OFF_old;
-        bool ovhdSEC2OFF_flag = false;
         bool ovhdSEC3FAULT_current;
         bool ovhdSEC3FAULT_old;
-        bool ovhdSEC3FAULT_flag = false;
         bool ovhdSEC3OFF_current;
         bool ovhdSEC3OFF_old;
-        bool ovhdSEC3OFF_flag = false;
         bool ovhdFAC1FAULT_current;
         bool ovhdFAC1FAULT_old;
-        bool ovhdFAC1FAULT_flag = false;
         bool ovhdFAC1OFF_current;
         bool ovhdFAC1OFF_old;
-        bool ovhdFAC1OFF_flag = false;
         bool ovhdFAC2FAULT_current;
         bool ovhdFAC2FAULT_old;
-        bool ovhdFAC2FAULT_flag = false;
         bool ovhdFAC2OFF_current;
         bool ovhdFAC2OFF_old;
-        bool ovhdFAC2OFF_flag = false;
         bool ovhdIDG1FAULT_current;
         bool ovhdIDG1FAULT_old;
-        bool ovhdIDG1FAULT_flag = false;
         bool ovhdIDG2FAULT_current;
         bool ovhdIDG2FAULT_old;
-        bool ovhdIDG2FAULT_flag = false;
 
 
-        /// <summary>
-        /// This offset is public like the ones below, so any holder of the instance can read or
-        /// write it.
-        /// </summary>
-        public FSUIPC.Offset<byte> ModuleOperational = new FSUIPC.Offset<byte>(0x9999);
 
-        public FSUIPC.Offset<byte> FDCsPushbutton = new FSUIPC.Offset<byte>(0x7778);
-        public FSUIPC.Offset<byte> ILSCsPushbutton = new FSUIPC.Offset<byte>(0x777b);
-        public FSUIPC.Offset<byte> CSTRCsPushbutton = new FSUIPC.Offset<byte>(0x7779);
-        public FSUIPC.Offset<byte> WPTCsPushbutton = new FSUIPC.Offset<byte>(0x777c);
-        public FSUIPC.Offset<byte> VORDCsPushbutton = new FSUIPC.Offset<byte>(0x777d);
-        public FSUIPC.Offset<byte> NDBCsPushbutton = new FSUIPC.Offset<byte>(0x777a);
-        public FSUIPC.Offset<byte> ARPTCsPushbutton = new FSUIPC.Offset<byte>(0x777e);
 
-        public FSUIPC.Offset<byte> LOCPushbutton = new FSUIPC.Offset<byte>(0x775c);
-        public FSUIPC.Offset<byte> AP1Pushbutton = new FSUIPC.Offset<byte>(0x775f);
-        public FSUIPC.Offset<byte> AP2Pushbutton = new FSUIPC.Offset<byte>(0x7761);
-        public FSUIPC.Offset<byte> ATHRPushbutton = new FSUIPC.Offset<byte>(0x775e);
-        public FSUIPC.Offset<byte> ExpedPushbutton = new FSUIPC.Offset<byte>(0x7760);
-        public FSUIPC.Offset<byte> APPRPushbutton = new FSUIPC.Offset<byte>(0x775d);
 
-        public FSUIPC.Offset<byte> SPD_MACH_PushButton = new FSUIPC.Offset<byte>(0x775b);
-        public FSUIPC.Offset<byte> HDGVS_TRKFPA_PushButton = new FSUIPC.Offset<byte>(0x7772);
-        public FSUIPC.Offset<byte> METRIC_ALT_PushButton = new FSUIPC.Offset<byte>(0x775a);
 
        
-        public FSUIPC.Offset<byte> ND_Cs_ModeKnob = new FSUIPC.Offset<byte>(0x7762);
-        public FSUIPC.Offset<byte> ND_Cs_RangeKnob = new FSUIPC.Offset<byte>(0x7763);
 
-        public FSUIPC.Offset<byte> NAV1_Cs_TrippleSwitch = new FSUIPC.Offset<byte>(0x7765);
-        public FSUIPC.Offset<byte> NAV2_Cs_TrippleSwitch = new FSUIPC.Offset<byte>(0x7766);
 
-        public FSUIPC.Offset<byte> ALTIMETER_Mode = new FSUIPC.Offset<byte>(0x7375);
-        public FSUIPC.Offset<byte> ALTIMETER_inHg = new FSUIPC.Offset<byte>(0x777f);
-        public FSUIPC.Offset<byte> ALTIMETER_hPa = new FSUIPC.Offset<byte>(0x7780);
 
-        public FSUIPC.Offset<byte> BAROMETRIC_Mode = new FSUIPC.Offset<byte>(0x7376);
-        public FSUIPC.Offset<byte> PUSH_SPEED_Knob = new FSUIPC.Offset<byte>(0x7764);
-        public FSUIPC.Offset<byte> PULL_SPEED_Knob = new FSUIPC.Offset<byte>(0x7781);
 
-        public FSUIPC.Offset<byte> PUSH_HEADING_Knob = new FSUIPC.Offset<byte>(0x7768);
-        public FSUIPC.Offset<byte> PULL_HEADING_Knob = new FSUIPC.Offset<byte>(0x776e);
 
-        public FSUIPC.Offset<byte> PUSH_ALTITUDE_Knob = new FSUIPC.Offset<byte>(0x776c);
-        public FSUIPC.Offset<byte> PULL_ALTITUDE_Knob = new FSUIPC.Offset<byte>(0x7782);
 
-        public FSUIPC.Offset<byte> PUSH_VS_Knob = new FSUIPC.Offset<byte>(0x7770);
-        public FSUIPC.Offset<byte> PULL_VS_Knob = new FSUIPC.Offset<byte>(0x7783);
 
-        public FSUIPC.Offset<byte> PUSH_BARO_Knob = new FSUIPC.Offset<byte>(0x776a);
-        public FSUIPC.Offset<byte> PULL_BARO_Knob = new FSUIPC.Offset<byte>(0x7784);
 
-        public FSUIPC.Offset<byte> GEAR_LEVER = new FSUIPC.Offset<byte>(0x7786);
-        public FSUIPC.Offset<byte> CHRONO_PUSHBUTTON = new FSUIPC.Offset<byte>(0x7787);
-        public FSUIPC.Offset<byte> MASTER_CAUTION_PUSHBUTTON = new FSUIPC.Offset<byte>(0x778b);
-        public FSUIPC.Offset<byte> MASTER_WARNING_PUSHBUTTON = new FSUIPC.Offset<byte>(0x778a);
-        public FSUIPC.Offset<byte> MASTER_WARNING_LIGHT = new FSUIPC.Offset<byte>(0x7768);
-        public FSUIPC.Offset<byte> MASTER_CAUTION_LIGHT = new FSUIPC.Offset<byte>(0x776c);
-        public FSUIPC.Offset<byte> ENGINE_MODE_SWITCH_READ = new FSUIPC.Offset<byte>(0x788a);
-        public FSUIPC.Offset<byte> ENGINE_MODE_SWITCH_WRITE = new FSUIPC.Offset<byte>(0x76f6);
 
-        public FSUIPC.Offset<byte> ENGINE1_MASTER_SWITCH = new FSUIPC.Offset<byte>(0x76f0);
-        public FSUIPC.Offset<byte> ENGINE2_MASTER_SWITCH = new FSUIPC.Offset<byte>(0x76f1);
-        public FSUIPC.Offset<byte> ENGINE3_MASTER_SWITCH = new FSUIPC.Offset<byte>(0x76f2);
-        public FSUIPC.Offset<byte> ENGINE4_MASTER_SWITCH = new FSUIPC.Offset<byte>(0x76f3);
 
-        public FSUIPC.Offset<byte> ECAM_CP_Led = new FSUIPC.Offset<byte>(0x785a);
-        public FSUIPC.Offset<byte> ECAM_CP_Pushbutton = new FSUIPC.Offset<byte>(0x7840);
-        public FSUIPC.Offset<byte> PANEL_NIGHT_Light = new FSUIPC.Offset<byte>(0x777e);
-        public FSUIPC.Offset<byte> GEAR_WARNING_Light = new FSUIPC.Offset<byte>(0x785b);
 
-        public FSUIPC.Offset<float> PFD_BRIGHTNESS = new FSUIPC.Offset<float>(0x7790);
-        public FSUIPC.Offset<float> ND_BRIGHTNESS = new FSUIPC.Offset<float>(0x7791);
-        public FSUIPC.Offset<float> EWD_BRIGHTNESS = new FSUIPC.Offset<float>(0x7792);
-        public FSUIPC.Offset<float> SD_BRIGHTNESS = new FSUIPC.Offset<float>(0x7793);
 
-        public FSUIPC.Offset<int> NAV_CHRONO_TIME = new FSUIPC.Offset<int>(0x7794);
-        public FSUIPC.Offset<int> NAV_CHRONO_MODE = new FSUIPC.Offset<int>(0x7795);
 
-        public FSUIPC.Offset<byte> HUD_VISIBILITY = new FSUIPC.Offset<byte>(0x7366);
-        public FSUIPC.Offset<byte> HUD_MODE = new FSUIPC.Offset<byte>(0x7367);
-        /// <summary>
-        /// This is a long, so it spans 8 bytes from 0x736c.
-        /// </summary>
-        public FSUIPC.Offset<long> HUD_BRIGHTNESS = new FSUIPC.Offset<long>(0x736c);
 
-        public FSUIPC.Offset<int> ENG1_LEVER_POSITION = new FSUIPC.Offset<int>(0x7b60);
-        public FSUIPC.Offset<int> ENG2_LEVER_POSITION = new FSUIPC.Offset<int>(0x7b61);
-        public FSUIPC.Offset<int> ENG3_LEVER_POSITION = new FSUIPC.Offset<int>(0x7b62);
-        public FSUIPC.Offset<int> ENG4_LEVER_POSITION = new FSUIPC.Offset<int>(0x7b63);
-        public FSUIPC.Offset<byte> ENG1_FADEC_MODE = new FSUIPC.Offset<byte>(0x7B52);
-        public FSUIPC.Offset<byte> ENG2_FADEC_MODE = new FSUIPC.Offset<byte>(0x7B53);
-        public FSUIPC.Offset<byte> ENG3_FADEC_MODE = new FSUIPC.Offset<byte>(0x7B54);
-        public FSUIPC.Offset<byte> ENG4_FADEC_MODE = new FSUIPC.Offset<byte>(0x7B55);
-        public FSUIPC.Offset<byte> ENG1_REVERSE = new FSUIPC.Offset<byte>(0x7b41);
-        public FSUIPC.Offset<byte> ENG2_REVERSE = new FSUIPC.Offset<byte>(0x7b42);
-        public FSUIPC.Offset<byte> ENG3_REVERSE = new FSUIPC.Offset<byte>(0x7b43);
-        public FSUIPC.Offset<byte> ENG4_REVERSE = new FSUIPC.Offset<byte>(0x7b44);
 
-        public FSUIPC.Offset<byte> MCDU_CONTROLLS = new FSUIPC.Offset<byte>(0x776a);
 
-        public FSUIPC.Offset<short> VOR_ACTIVE_FREQUENCY = new FSUIPC.Offset<short>(0x7b84);
-        public FSUIPC.Offset<short> VOR_STBY_FREQUENCY = new FSUIPC.Offset<short>(0x7b86);
-        public FSUIPC.Offset<short> NAV2_FREQUENCY = new FSUIPC.Offset<short>(0x7b94);
 
-        public FSUIPC.Offset<short> NAV1_OBS1_VALUE = new FSUIPC.Offset<short>(0x7b90);
-        public FSUIPC.Offset<short> NAV2_OBS2_VALUE = new FSUIPC.Offset<short>(0x7b96);
-        public FSUIPC.Offset<short> XPND_FREQUENCY = new FSUIPC.Offset<short>(0x756a);
  
-        public FSUIPC.Offset<short> VHF1_ACTIVE_FREQUENCY = new FSUIPC.Offset<short>(0x7b98);
-        public FSUIPC.Offset<short> VHF1_STBY_FREQUENCY = new FSUIPC.Offset<short>(0x7b9a);
-        public FSUIPC.Offset<short> VHF2_ACTIVE_FREQUENCY = new FSUIPC.Offset<short>(0x7b9c);
-        public FSUIPC.Offset<short> VHF2_STBY_FREQUENCY = new FSUIPC.Offset<short>(0x7b9e);
-        public FSUIPC.Offset<short> ADF_FREQUENCY = new FSUIPC.Offset<short>(0x0356);
         
-        public FSUIPC.Offset<short> AILERON_TRIM = new FSUIPC.Offset<short>(0x6206);
 
 
-        /// <summary>
-        /// These offsets map simulator memory as a BitArray, so single bits are tested rather than
-        /// whole bytes.
-        /// </summary>
-        private FSUIPC.Offset<BitArray> Offset3122Audio = new FSUIPC.Offset<BitArray>(0x311a);
-        private FSUIPC.Offset<BitArray> Offset3300Audio = new FSUIPC.Offset<BitArray>(0x3354);
 
 
-        public FSUIPC.Offset<byte> VOR1_MORSE_SOUND = new FSUIPC.Offset<byte>(0x7b84);
-        public FSUIPC.Offset<byte> VOR2_MORSE_SOUND = new FSUIPC.Offset<byte>(0x7b94);
-        public FSUIPC.Offset<byte> ADF1_MORSE_SOUND = new FSUIPC.Offset<byte>(0x7b8f);
    
 
-        public FSUIPC.Offset<int> Gear_NOSE = new FSUIPC.Offset<int>(0x0be8);
-        public FSUIPC.Offset<int> Gear_LEFT = new FSUIPC.Offset<int>(0x0bec);
-        public FSUIPC.Offset<int> Gear_RIGHT = new FSUIPC.Offset<int>(0x0bf0);
-        public FSUIPC.Offset<byte> AUTOBRAKE_LOW_Status = new FSUIPC.Offset<byte>(0x7bd3);
-        public FSUIPC.Offset<byte> AUTOBRAKE_MED_Status = new FSUIPC.Offset<byte>(0x7bd4);
-        public FSUIPC.Offset<byte> AUTOBRAKE_MAX_Status = new FSUIPC.Offset<byte>(0x7bd5);
-        public FSUIPC.Offset<byte> AUTOBRAKE_LOW_Triger = new FSUIPC.Offset<byte>(0x07b0);
-        public FSUIPC.Offset<byte> AUTOBRAKE_MED_Triger = new FSUIPC.Offset<byte>(0x07b1);
-        public FSUIPC.Offset<byte> AUTOBRAKE_MAX_Triger = new FSUIPC.Offset<byte>(0x07b2);
-        public FSUIPC.Offset<byte> APU_MASTER_Status = new FSUIPC.Offset<byte>(0x7572);
-        public FSUIPC.Offset<byte> APU_START_Status = new FSUIPC.Offset<byte>(0x756f);
-        public FSUIPC.Offset<byte> APU_GEN_Status = new FSUIPC.Offset<byte>(0x7573);
-        public FSUIPC.Offset<byte> APU_BLEED_Status = new FSUIPC.Offset<byte>(0x756b);
-        public FSUIPC.Offset<byte> APU_MASTER_Pushbutton = new FSUIPC.Offset<byte>(0x7580);
-        public FSUIPC.Offset<byte> APU_START_Pushbutton = new FSUIPC.Offset<byte>(0x7583);
-        public FSUIPC.Offset<byte> APU_GEN_Pushbutton = new FSUIPC.Offset<byte>(0x7581);
-        public FSUIPC.Offset<byte> APU_BLEED_Pushbutton = new FSUIPC.Offset<byte>(0x757f);
-        public FSUIPC.Offset<byte> SEAT_BELTS_Switch = new FSUIPC.Offset<byte>(0x778e);
-        public FSUIPC.Offset<byte> NO_SMOKING_Switch = new FSUIPC.Offset<byte>(0x778f);
-        public FSUIPC.Offset<byte> STROBE_LIGHTS_Switch = new FSUIPC.Offset<byte>(0x778c);
-        public FSUIPC.Offset<byte> NAV_LIGHTS_Switch = new FSUIPC.Offset<byte>(0x7792);
-        public FSUIPC.Offset<byte> BEACON_LIGHTS_Switch = new FSUIPC.Offset<byte>(0x7793);
-        public FSUIPC.Offset<byte> WINGS_LIGHTS_Switch = new FSUIPC.Offset<byte>(0x7797);
-        public FSUIPC.Offset<byte> RWY_TURNOFF_Switch = new FSUIPC.Offset<byte>(0x7794);
-        public FSUIPC.Offset<byte> NOSE_LIGHTS_Switch = new FSUIPC.Offset<byte>(0x7799);
-        public FSUIPC.Offset<byte> LANDING_LIGHTS_Switch = new FSUIPC.Offset<byte>(0x7798);
-        public FSUIPC.Offset<byte> ENGINE1_ANTIICE_Led = new FSUIPC.Offset<byte>(0x784b);
-        public FSUIPC.Offset<byte> ENGINE2_ANTIICE_Led = new FSUIPC.Offset<byte>(0x784e);
-        public FSUIPC.Offset<byte> ENGINE3_ANTIICE_Led = new FSUIPC.Offset<byte>(0x7851);
-        public FSUIPC.Offset<byte> ENGINE4_ANTIICE_Led = new FSUIPC.Offset<byte>(0x7854);
-        public FSUIPC.Offset<byte> WING_ANTIICE_Led = new FSUIPC.Offset<byte>(0x7859);
-        public FSUIPC.Offset<byte> PROBE_HEAT_Led = new FSUIPC.Offset<byte>(0x7856);
-        public FSUIPC.Offset<byte> ENGINE1_ANTIICE_Pushbutton = new FSUIPC.Offset<byte>(0x784a);
-        public FSUIPC.Offset<byte> ENGINE2_ANTIICE_Pushbutton = new FSUIPC.Offset<byte>(0x784d);
-        public FSUIPC.Offset<byte> ENGINE3_ANTIICE_Pushbutton = new FSUIPC.Offset<byte>(0x7850);
-        public FSUIPC.Offset<byte> ENGINE4_ANTIICE_Pushbutton = new FSUIPC.Offset<byte>(0x7853);
-        public FSUIPC.Offset<byte> WING_ANTIICE_Pushbutton = new FSUIPC.Offset<byte>(0x7858);
-        public FSUIPC.Offset<byte> PROBE_HEAT_Pushbutton = new FSUIPC.Offset<byte>(0x7855);
-        public FSUIPC.Offset<byte> ENGINE1_BLEED_Led = new FSUIPC.Offset<byte>(0x785c);
-        public FSUIPC.Offset<byte> ENGINE2_BLEED_Led = new FSUIPC.Offset<byte>(0x785f);
-        public FSUIPC.Offset<byte> ENGINE3_BLEED_Led = new FSUIPC.Offset<byte>(0x7862);
-        public FSUIPC.Offset<byte> ENGINE4_BLEED_Led = new FSUIPC.Offset<byte>(0x7865);
-        public FSUIPC.Offset<byte> PACK1_Led = new FSUIPC.Offset<byte>(0x7869);
-        public FSUIPC.Offset<byte> PACK2_Led = new FSUIPC.Offset<byte>(0x786a);
-        public FSUIPC.Offset<byte> HOT_AIR1_Led = new FSUIPC.Offset<byte>(0x786b);
-        public FSUIPC.Offset<byte> HOT_AIR2_Led = new FSUIPC.Offset<byte>(0x786d);
-        public FSUIPC.Offset<byte> ENGINE1_BLEED_Pushbutton = new FSUIPC.Offset<byte>(0x785b);
-        public FSUIPC.Offset<byte> ENGINE2_BLEED_Pushbutton = new FSUIPC.Offset<byte>(0x785e);
-        public FSUIPC.Offset<byte> ENGINE3_BLEED_Pushbutton = new FSUIPC.Offset<byte>(0x7861);
-        public FSUIPC.Offset<byte> ENGINE4_BLEED_Pushbutton = new FSUIPC.Offset<byte>(0x7864);
-        public FSUIPC.Offset<byte> PACK1_Pushbutton = new FSUIPC.Offset<byte>(0x7868);
-        public FSUIPC.Offset<byte> PACK2_Pushbutton = new FSUIPC.Offset<byte>(0x786e);
-        public FSUIPC.Offset<byte> HOT_AIR1_Pushbutton = new FSUIPC.Offset<byte>(0x786c);
-        public FSUIPC.Offset<byte> HOT_AIR2_Pushbutton = new FSUIPC.Offset<byte>(0x786f);
-        public FSUIPC.Offset<byte> PACK_FLOW_Switch = new FSUIPC.Offset<byte>(0x7871);
-        public FSUIPC.Offset<byte> COCKPIT_AIRCON_Switch = new FSUIPC.Offset<byte>(0x7875);
-        public FSUIPC.Offset<byte> FWD_CABIN_AIRCON_Switch = new FSUIPC.Offset<byte>(0x7878);
-        public FSUIPC.Offset<byte> AFT_CABIN_AIRCON_Switch = new FSUIPC.Offset<byte>(0x787b);
-        public FSUIPC.Offset<byte> CROSS_BLEED_Switch = new FSUIPC.Offset<byte>(0x7870);
-        public FSUIPC.Offset<byte> GEN1_STATUS_Led = new FSUIPC.Offset<byte>(0x788e);
-        public FSUIPC.Offset<byte> GEN2_STATUS_Led = new FSUIPC.Offset<byte>(0x788d);
-        public FSUIPC.Offset<byte> GEN3_STATUS_Led = new FSUIPC.Offset<byte>(0x789c);
-        public FSUIPC.Offset<byte> GEN4_STATUS_Led = new FSUIPC.Offset<byte>(0x789d);
-        public FSUIPC.Offset<byte> GEN1_STATUS_Pushbutton = new FSUIPC.Offset<byte>(0x788b);
-        public FSUIPC.Offset<byte> GEN2_STATUS_Pushbutton = new FSUIPC.Offset<byte>(0x788c);
-        public FSUIPC.Offset<byte> GEN3_STATUS_Pushbutton = new FSUIPC.Offset<byte>(0x789b);
-        public FSUIPC.Offset<byte> GEN4_STATUS_Pushbutton = new FSUIPC.Offset<byte>(0x789f);
-        public FSUIPC.Offset<byte> EXTERNAL_POWER_STATUS_Led = new FSUIPC.Offset<byte>(0x78a0);
-        public FSUIPC.Offset<byte> EXTERNAL_POWER_TRIGGER_Pushbutton = new FSUIPC.Offset<byte>(0x78a2);
-        public FSUIPC.Offset<byte> BATTERY1_STATUS_Led = new FSUIPC.Offset<byte>(0x78c4);
-        public FSUIPC.Offset<byte> BATTERY1_TRIGGER_Pushbutton = new FSUIPC.Offset<byte>(0x78c5);
-        public FSUIPC.Offset<byte> BATTERY2_STATUS_Led = new FSUIPC.Offset<byte>(0x78c6);
-        public FSUIPC.Offset<byte> BATTERY2_TRIGGER_Pushbutton = new FSUIPC.Offset<byte>(0x78c7);
-        public FSUIPC.Offset<byte> LEFT_TANK_PUMP1_Led = new FSUIPC.Offset<byte>(0x78aa);
-        public FSUIPC.Offset<byte> LEFT_TANK_PUMP2_Led = new FSUIPC.Offset<byte>(0x78ac);
-        public FSUIPC.Offset<byte> CENTER_TANK_PUMP1_Led = new FSUIPC.Offset<byte>(0x78ae);
-        public FSUIPC.Offset<byte> CENTER_TANK_PUMP2_Led = new FSUIPC.Offset<byte>(0x78b0);
-        public FSUIPC.Offset<byte> RIGHT_TANK_PUMP1_Led = new FSUIPC.Offset<byte>(0x78b2);
-        public FSUIPC.Offset<byte> RIGHT_TANK_PUMP2_Led = new FSUIPC.Offset<byte>(0x78b4);
-        public FSUIPC.Offset<byte> LEFT_TANK_PUMP1_Pushbutton = new FSUIPC.Offset<byte>(0x78ab);
-        public FSUIPC.Offset<byte> LEFT_TANK_PUMP2_Pushbutton = new FSUIPC.Offset<byte>(0x78ad);
-        public FSUIPC.Offset<byte> CENTER_TANK_PUMP1_Pushbutton = new FSUIPC.Offset<byte>(0x78af);
-        public FSUIPC.Offset<byte> CENTER_TANK_PUMP2_Pushbutton = new FSUIPC.Offset<byte>(0x78b1);
-        public FSUIPC.Offset<byte> RIGHT_TANK_PUMP1_Pushbutton = new FSUIPC.Offset<byte>(0x78b3);
-        public FSUIPC.Offset<byte> RIGHT_TANK_PUMP2_Pushbutton = new FSUIPC.Offset<byte>(0x78b5);
-        public FSUIPC.Offset<byte> X_FEED_Led = new FSUIPC.Offset<byte>(0x78ab);
-        public FSUIPC.Offset<byte> X_FEED_Pushbutton = new FSUIPC.Offset<byte>(0x78ab);
-        public FSUIPC.Offset<byte> HYDRAULIC_ENG1_PUMP_Led = new FSUIPC.Offset<byte>(0x7914);
-        public FSUIPC.Offset<byte> HYDRAULIC_ELECTRIC_PUMP_BLUE_Led = new FSUIPC.Offset<byte>(0x7916);
-        public FSUIPC.Offset<byte> HYDRAULIC_ENG2_PUMP_Led = new FSUIPC.Offset<byte>(0x7915);
-        public FSUIPC.Offset<byte> HYDRAULIC_ELECTRIC_PUMP_YELLOW_Led = new FSUIPC.Offset<byte>(0x7917);
-        public FSUIPC.Offset<byte> HYDRAULIC_ENG1_PUMP_Pushbutton = new FSUIPC.Offset<byte>(0x790d);
-        public FSUIPC.Offset<byte> HYDRAULIC_ELECTRIC_PUMP_BLUE_Pushbutton = new FSUIPC.Offset<byte>(0x790e);
-        public FSUIPC.Offset<byte> HYDRAULIC_ENG2_PUMP_Pushbutton = new FSUIPC.Offset<byte>(0x790f);
-        public FSUIPC.Offset<byte> HYDRAULIC_ELECTRIC_PUMP_YELLOW_Pushbutton = new FSUIPC.Offset<byte>(0x7910);
-        public FSUIPC.Offset<byte> PTU_STATUS_Led = new FSUIPC.Offset<byte>(0x7918);
-        public FSUIPC.Offset<byte> PTU_STATUS_Pushbutton = new FSUIPC.Offset<byte>(0x7911);
-        public FSUIPC.Offset<byte> TERRAIN_MODE_Led = new FSUIPC.Offset<byte>(0x790c);
-        public FSUIPC.Offset<byte> SYSTEM_MODE_Led = new FSUIPC.Offset<byte>(0x790d);
-        public FSUIPC.Offset<byte> GLIDE_SLOPE_MODE_Led = new FSUIPC.Offset<byte>(0x790e);
-        public FSUIPC.Offset<byte> FLAP_MODE_Led = new FSUIPC.Offset<byte>(0x790f);
-        public FSUIPC.Offset<byte> LANDING_FLAP3_MODE_Led = new FSUIPC.Offset<byte>(0x792f);
-        public FSUIPC.Offset<byte> TERRAIN_MODE_Pushbutton = new FSUIPC.Offset<byte>(0x7926);
-        public FSUIPC.Offset<byte> SYSTEM_MODE_Pushbutton = new FSUIPC.Offset<byte>(0x7927);
-        public FSUIPC.Offset<byte> GLIDE_SLOPE_MODE_Pushbutton = new FSUIPC.Offset<byte>(0x7928);
-        public FSUIPC.Offset<byte> FLAP_MODE_Pushbutton = new FSUIPC.Offset<byte>(0x7929);
-        public FSUIPC.Offset<byte> LANDING_FLAP3_MODE_Pushbutton = new FSUIPC.Offset<byte>(0x792a);
-        public FSUIPC.Offset<byte> ELAC1_Led = new FSUIPC.Offset<byte>(0x7937);
-        public FSUIPC.Offset<byte> ELAC2_Led = new FSUIPC.Offset<byte>(0x7933);
-        public FSUIPC.Offset<byte> SEC1_Led = new FSUIPC.Offset<byte>(0x7935);
-        public FSUIPC.Offset<byte> SEC2_Led = new FSUIPC.Offset<byte>(0x7936);
-        public FSUIPC.Offset<byte> SEC3_Led = new FSUIPC.Offset<byte>(0x792c);
-        public FSUIPC.Offset<byte> FAC1_Led = new FSUIPC.Offset<byte>(0x792a);
-        public FSUIPC.Offset<byte> FAC2_Led = new FSUIPC.Offset<byte>(0x792b);
-        public FSUIPC.Offset<byte> ELAC1_Pushbutton = new FSUIPC.Offset<byte>(0x7938);
-        public FSUIPC.Offset<byte> ELAC2_Pushbutton = new FSUIPC.Offset<byte>(0x7934);
-        public FSUIPC.Offset<byte> SEC1_Pushbutton = new FSUIPC.Offset<byte>(0x791a);
-        public FSUIPC.Offset<byte> SEC2_Pushbutton = new FSUIPC.Offset<byte>(0x791b);
-        public FSUIPC.Offset<byte> SEC3_Pushbutton = new FSUIPC.Offset<byte>(0x792d);
-        public FSUIPC.Offset<byte> FAC1_Pushbutton = new FSUIPC.Offset<byte>(0x792b);
-        public FSUIPC.Offset<byte> FAC2_Pushbutton = new FSUIPC.Offset<byte>(0x792c);
-        public FSUIPC.Offset<byte> ADR1_MODE_Knob = new FSUIPC.Offset<byte>(0x7941);
-        public FSUIPC.Offset<byte> ADR2_MODE_Knob = new FSUIPC.Offset<byte>(0x7943);
-        public FSUIPC.Offset<byte> ADR3_MODE_Knob = new FSUIPC.Offset<byte>(0x7945);
-        public FSUIPC.Offset<byte> DISPLAY_MODE_Knob = new FSUIPC.Offset<byte>(0x7947);
-        public FSUIPC.Offset<byte> SYS_SELECTOR_Knob = new FSUIPC.Offset<byte>(0x7949);
-        public FSUIPC.Offset<byte> IR1_ALIGN_MODE_Led = new FSUIPC.Offset<byte>(0x794b);
-        public FSUIPC.Offset<byte> IR2_ALIGN_MODE_Led = new FSUIPC.Offset<byte>(0x794c);
-        public FSUIPC.Offset<byte> IR3_ALIGN_MODE_Led = new FSUIPC.Offset<byte>(0x794d);
 
         /// <summary>
         /// _functions and _events hold the published ModuleFunction and ModuleEvent entries.
         /// _moduleParent is the host object this module reports to.
         /// </summary>
-        private SeldaVia.Framework.ModuleFunction[] _functions;
-        private SeldaVia.Framework.ModuleEvent[] _events;
         private SeldaVia.Framework.IModuleParent _moduleParent;
         /// <summary>
         /// volatile makes each read of this flag see the latest write from any thread, which
@@ -2090,12 +1583,6 @@ namespace DorteVo
         /// </summary>
         private string[] _expectingEventsNames;
 
-        /// <summary>
-        /// The event is created unsignalled, so the first WaitOne blocks until Set is called. Each
-        /// Set releases exactly one waiting thread, and the event then returns to unsignalled on
-        /// its own.
-        /// </summary>
-        private AutoResetEvent _startFireEvents = new AutoResetEvent(false);
         /// <summary>
         /// This stays null until a worker thread is created. Code touching it must handle the null
         /// case.
