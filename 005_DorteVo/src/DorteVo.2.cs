@@ -25,9 +25,6 @@ namespace DorteVo
 
         #region MODULE_FUNCTIONS_DEFINITIONS
         #region MODULE_FUNCTIONS_INTERNAL_DEFINITIONS
-        /// <summary>
-        /// Same text as EVENT_DISPLAY_ALTPRESURE_CS.
-        /// </summary>
         public const string FUNCTION_DISPLAY_ALTPRESURE_CS = "Display_ALTPRESURE_CS";
 
         #endregion
@@ -92,7 +89,7 @@ namespace DorteVo
         /// </summary>
         public FSUIPC.Offset<int> FSUIPCControll = new FSUIPC.Offset<int>(0x3110); // Control sended via FSUIPC
         public FSUIPC.Offset<int> FSUIPCControll_parameter = new FSUIPC.Offset<int>(0x3114); // Parameter for Control sended via FSUIPC
-        public FSUIPC.Offset<int> ElevatorTrim = new FSUIPC.Offset<int>(0xBC0);
+        public FSUIPC.Offset<short> ElevatorTrim = new FSUIPC.Offset<short>(0xBC0);
         public FSUIPC.Offset<short> RUDDER_TRIM = new FSUIPC.Offset<short>(0xC04);
         /// <summary>
         /// A fixed 28-byte string field. Text longer than 28 bytes does not fit in this block.
@@ -197,10 +194,10 @@ namespace DorteVo
         /// Offset&lt;long&gt; covers 8 bytes, 0x5680 to 0x5687.
         /// </summary>
         public FSUIPC.Offset<long> HUD_BRIGHTNESS = new FSUIPC.Offset<long>(0x5680);
-        public FSUIPC.Offset<int> ENG1_LEVER_POSITION = new FSUIPC.Offset<int>(0x5682);
-        public FSUIPC.Offset<int> ENG2_LEVER_POSITION = new FSUIPC.Offset<int>(0x5684);
-        public FSUIPC.Offset<int> ENG3_LEVER_POSITION = new FSUIPC.Offset<int>(0x5686);
-        public FSUIPC.Offset<int> ENG4_LEVER_POSITION = new FSUIPC.Offset<int>(0x5688);
+        public FSUIPC.Offset<short> ENG1_LEVER_POSITION = new FSUIPC.Offset<short>(0x5682);
+        public FSUIPC.Offset<short> ENG2_LEVER_POSITION = new FSUIPC.Offset<short>(0x5684);
+        public FSUIPC.Offset<short> ENG3_LEVER_POSITION = new FSUIPC.Offset<short>(0x5686);
+        public FSUIPC.Offset<short> ENG4_LEVER_POSITION = new FSUIPC.Offset<short>(0x5688);
         public FSUIPC.Offset<byte> ENG1_FADEC_MODE = new FSUIPC.Offset<byte>(0x568A);
         public FSUIPC.Offset<byte> ENG2_FADEC_MODE = new FSUIPC.Offset<byte>(0x568B);
         public FSUIPC.Offset<byte> ENG3_FADEC_MODE = new FSUIPC.Offset<byte>(0x568C);
@@ -451,12 +448,14 @@ namespace DorteVo
         //*****************************************************************************FCU FLAGS
         private bool speed_managementmode_flag = true;
         private bool speedmode_flag = true;
+        private bool speedmode_flag1 = true;
         private bool machmode_flag = true;
         private bool mach_flag = true;
         private bool speed_flag = true;
         private bool speedDOT_flag = true;
         private bool heading_managementmode_flag = true;
         private bool headingmode_flag = true;
+        private bool headingmode_flag1 = true;
         private bool heading_flag = true;
         private bool trk_flag = true;
         private bool headingDOT_flag = true;
@@ -1054,6 +1053,7 @@ namespace DorteVo
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_ENG2AI, FUNCTION_ENG2AI, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_ENG3AI, FUNCTION_ENG3AI, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_ENG4AI, FUNCTION_ENG4AI, null),
+                new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_WINDOWSPROBEHEAT, FUNCTION_WINDOWSPROBEHEAT, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_STROBESLIGHT_ON, FUNCTION_STROBESLIGHT_ON, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_STROBESLIGHT_OFF, FUNCTION_STROBESLIGHT_OFF, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_STROBESLIGHT_AUTO, FUNCTION_STROBESLIGHT_AUTO, null),
@@ -1158,8 +1158,8 @@ namespace DorteVo
 
         #region MODULE_EVENTS_LIST_DEFINITIONS
         /// <summary>
-        /// Events are keyed by their name string. The ECAM _OFF entries all share one name, and
-        /// EVENT_DISPLAY_ALTPRESURE_CS appears twice with different types.
+        /// Events are keyed by their name string. EVENT_DISPLAY_ALTPRESURE_CS appears twice with
+        /// different types.
         /// </summary>
         public SeldaVia.Framework.ModuleEvent[] _events = {
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_GEAR_NOSE_UP, "Nose gear is up"),
@@ -1337,6 +1337,10 @@ namespace DorteVo
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG1BLEED_OFF_OFF, EVENT_ENG1BLEED_OFF_OFF),
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG2BLEED_OFF_ON, EVENT_ENG2BLEED_OFF_ON), 
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG2BLEED_OFF_OFF, EVENT_ENG2BLEED_OFF_OFF),
+                new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG3BLEED_OFF_ON, EVENT_ENG3BLEED_OFF_ON), 
+                new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG3BLEED_OFF_OFF, EVENT_ENG3BLEED_OFF_OFF),
+                new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG4BLEED_OFF_ON, EVENT_ENG4BLEED_OFF_ON), 
+                new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG4BLEED_OFF_OFF, EVENT_ENG4BLEED_OFF_OFF),
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_BACKPWR_ON, EVENT_BACKPWR_ON), 
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_BACKPWR_OFF, EVENT_BACKPWR_OFF),
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_RAMAIR_ON_ON, EVENT_RAMAIR_ON_ON), 

@@ -100,7 +100,9 @@ namespace DorteVo
         {
             // The FCU dimmer starts at level 14 on every Start.
             fcu_dimmer_current = 14;
+            fcu_dimmer_old = 14;
             speedmode_flag = true;
+            speedmode_flag1 = true;
             machmode_flag = true;
             speedDOT_flag = true;
             speed_flag = true;
@@ -115,6 +117,7 @@ namespace DorteVo
             fpa_current_write = FPAREAD.Value;
             altitude_flag = true;
             headingmode_flag = true;
+            headingmode_flag1 = true;
             heading_managementmode_flag = true;
             speedmode_flag = true;
             speed_managementmode_flag = true;

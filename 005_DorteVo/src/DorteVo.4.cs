@@ -67,6 +67,7 @@ namespace DorteVo
                         if (speedmode_current != speedmode_old)
                         {
                             speedmode_flag = true;
+                            speedmode_flag1 = true;
                             machmode_flag = true;
                             speedmode_old = speedmode_current;
                         }
@@ -112,6 +113,7 @@ namespace DorteVo
                         if (headingmode_current != headingmode_old)
                         {
                             headingmode_flag = true;
+                            headingmode_flag1 = true;
                             headingmode_old = headingmode_current;
                         }
 
@@ -730,7 +732,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_AP1_ON);
                                             ap1_flag = false;
                                         }
-                                        else
+                                        else if (ap1_current != 1)
                                         {
                                             if (ex == EVENT_AP1_OFF)
                                             {
@@ -750,7 +752,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_AP2_ON);
                                             ap2_flag = false;
                                         }
-                                        else
+                                        else if (ap2_current != 1)
                                         {
                                             if (ex == EVENT_AP2_OFF)
                                             {
@@ -875,20 +877,20 @@ namespace DorteVo
                                     headingmode_current = GUIDANCE_MODE.Value;
                                     // Value 0 means HDG/VS and value 1 means TRK/FPA. Only the
                                     // name matching the current value sends anything and clears
-                                    // headingmode_flag.
-                                    if (headingmode_current == 0 && (headingmode_current != headingmode_old || headingmode_flag) && ex == EVENT_GUIDANCEMODE_HDGVS)
+                                    // headingmode_flag1.
+                                    if (headingmode_current == 0 && (headingmode_current != headingmode_old || headingmode_flag1) && ex == EVENT_GUIDANCEMODE_HDGVS)
                                     {
                                         _moduleParent.FireEvent(this, EventType.Basic, EVENT_GUIDANCEMODE_HDGVS);
-                                        headingmode_flag = false;
+                                        headingmode_flag1 = false;
 
                                     }
                                     break;
                                 case EVENT_GUIDANCEMODE_TRKFPA: //A320
                                     headingmode_current = GUIDANCE_MODE.Value;
-                                    if (headingmode_current == 1 && (headingmode_current != headingmode_old || headingmode_flag) && ex == EVENT_GUIDANCEMODE_TRKFPA)
+                                    if (headingmode_current == 1 && (headingmode_current != headingmode_old || headingmode_flag1) && ex == EVENT_GUIDANCEMODE_TRKFPA)
                                     {
                                         _moduleParent.FireEvent(this, EventType.Basic, EVENT_GUIDANCEMODE_TRKFPA);
-                                        headingmode_flag = false;
+                                        headingmode_flag1 = false;
 
                                     }
                                     break;
@@ -897,7 +899,7 @@ namespace DorteVo
                                 #region SPEED
                                 case EVENT_SPEEDMODE_ON:
                                 case EVENT_SPEEDMODE_OFF:  //A320
-                                    if (speedmode_flag)
+                                    if (speedmode_flag1)
                                     {
                                         // A speed mode value of 0 sends SPEEDMODE_ON. Any other
                                         // value sends SPEEDMODE_OFF. The mach pair below uses 1 as
@@ -907,7 +909,7 @@ namespace DorteVo
                                             if (ex == EVENT_SPEEDMODE_ON)
                                             {
                                                 _moduleParent.FireEvent(this, EventType.Basic, EVENT_SPEEDMODE_ON);
-                                                speedmode_flag = false;
+                                                speedmode_flag1 = false;
                                             }
                                         }
                                         else
@@ -915,7 +917,7 @@ namespace DorteVo
                                             if (ex == EVENT_SPEEDMODE_OFF)
                                             {
                                                 _moduleParent.FireEvent(this, EventType.Basic, EVENT_SPEEDMODE_OFF);
-                                                speedmode_flag = false;
+                                                speedmode_flag1 = false;
                                             }
 
                                         }
@@ -1267,15 +1269,15 @@ namespace DorteVo
                                 case EVENT_MASTER_CAUTION_OFF:
                                     if (master_caution_flag)
                                     {
-                                        // In this pattern, any name of the pair that does not
-                                        // match the ON condition falls into the else branch. That
-                                        // branch sends the OFF event and clears the flag.
+                                        // In this pattern the ON name sends ON while the lamp is
+                                        // on and either name sends OFF while it is off; the send
+                                        // clears the flag.
                                         if (master_caution_current == 1 && ex == EVENT_MASTER_CAUTION_ON)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_MASTER_CAUTION_ON);
                                             master_caution_flag = false;
                                         }
-                                        else
+                                        else if (master_caution_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_MASTER_CAUTION_OFF);
                                             master_caution_flag = false;
@@ -1291,7 +1293,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_MASTER_WARNING_ON);
                                             master_warn_flag = false;
                                         }
-                                        else
+                                        else if (master_warn_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_MASTER_WARNING_OFF);
                                             master_warn_flag = false;
@@ -1483,24 +1485,24 @@ namespace DorteVo
                                     break;
                                 case EVENT_AUTOBRK_LO_DECEL_ON:
                                 case EVENT_AUTOBRK_LO_DECEL_OFF:
-                                    // This LO_DECEL pair is driven by the autobrake_MAX_DECEL
-                                    // fields, which are not set in the read phase of this loop.
-                                    if (autobrake_MAX_DECEL_flag)
+                                    // The autobrake_LO_DECEL fields are not set in the read
+                                    // phase of this loop: no offset gives a DECEL state.
+                                    if (autobrake_LO_DECEL_flag)
                                     {
-                                        if (autobrake_MAX_DECEL_current == 1)
+                                        if (autobrake_LO_DECEL_current == 1)
                                         {
                                             if (ex == EVENT_AUTOBRK_LO_DECEL_ON)
                                             {
                                                 _moduleParent.FireEvent(this, EventType.Basic, EVENT_AUTOBRK_LO_DECEL_ON);
-                                                autobrake_MAX_DECEL_flag = false;
+                                                autobrake_LO_DECEL_flag = false;
                                             }
                                         }
-                                        if (autobrake_MAX_DECEL_current == 0)
+                                        if (autobrake_LO_DECEL_current == 0)
                                         {
                                             if (ex == EVENT_AUTOBRK_LO_DECEL_OFF)
                                             {
                                                 _moduleParent.FireEvent(this, EventType.Basic, EVENT_AUTOBRK_LO_DECEL_OFF);
-                                                autobrake_MAX_DECEL_flag = false;
+                                                autobrake_LO_DECEL_flag = false;
                                             }
                                         }
                                     }
@@ -1512,7 +1514,7 @@ namespace DorteVo
                                     // These cases react to a button flag or to
                                     // RADIO_CS_onoff_flag. ON is sent only when the button is
                                     // selected, this name is the ON name and the radio is on.
-                                    // Every other case sends OFF.
+                                    // Either name sends OFF otherwise.
                                     if (VHF1_button_flag || RADIO_CS_onoff_flag)
                                     {
 
@@ -1521,7 +1523,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_VHF1_ON);
                                             VHF1_button_flag = false;
                                         }
-                                        else
+                                        else if (!(VHF1_button && RADIO_CS_onoff))
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_VHF1_OFF);
                                             VHF1_button_flag = false;
@@ -1543,7 +1545,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_VHF2_ON);
                                             VHF2_button_flag = false;
                                         }
-                                        else
+                                        else if (!(VHF2_button && RADIO_CS_onoff))
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_VHF2_OFF);
                                             VHF2_button_flag = false;
@@ -1562,7 +1564,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_NAV_ON);
                                             NAV_button_flag = false;
                                         }
-                                        else
+                                        else if (!(NAV_button && RADIO_CS_onoff))
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_NAV_OFF);
                                             NAV_button_flag = false;
@@ -1581,7 +1583,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_VOR_ON);
                                             VOR_button_flag = false;
                                         }
-                                        else
+                                        else if (!(VOR_button && RADIO_CS_onoff))
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_VOR_OFF);
                                             VOR_button_flag = false;
@@ -1600,7 +1602,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_ILS_ON);
                                             ILS_button_flag = false;
                                         }
-                                        else
+                                        else if (!(ILS_button && RADIO_CS_onoff))
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_ILS_OFF);
                                             ILS_button_flag = false;
@@ -1620,7 +1622,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_ADF_ON);
                                             ADF_button_flag = false;
                                         }
-                                        else
+                                        else if (!(ADF_button && RADIO_CS_onoff))
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_RADIO_CS_ADF_OFF);
                                             ADF_button_flag = false;
@@ -2122,7 +2124,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_APUBLEED_ON_ON);
                                             ovhdAPUBleedON_flag = false;
                                         }
-                                        else
+                                        else if (ovhdAPUBleedON_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_APUBLEED_ON_OFF);
                                             ovhdAPUBleedON_flag = false;
@@ -2138,7 +2140,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_APUMASTER_ON_ON);
                                             ovhdAPUMasterON_flag = false;
                                         }
-                                        else
+                                        else if (ovhdAPUMasterON_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_APUMASTER_ON_OFF);
                                             ovhdAPUMasterON_flag = false;
@@ -2154,7 +2156,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECAPUGEN_OFF_ON);
                                             ovhdELECAPUGenOFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdELECAPUGenOFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECAPUGEN_OFF_OFF);
                                             ovhdELECAPUGenOFF_flag = false;
@@ -2207,7 +2209,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_WINGAI_ON_ON);
                                             ovhdWINGAiON_flag = false;
                                         }
-                                        else
+                                        else if (ovhdWINGAiON_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_WINGAI_ON_OFF);
                                             ovhdWINGAiON_flag = false;
@@ -2223,7 +2225,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG1AI_ON_ON);
                                             ovhdENG1AiON_flag = false;
                                         }
-                                        else
+                                        else if (ovhdENG1AiON_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG1AI_ON_OFF);
                                             ovhdENG1AiON_flag = false;
@@ -2239,7 +2241,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG2AI_ON_ON);
                                             ovhdENG2AiON_flag = false;
                                         }
-                                        else
+                                        else if (ovhdENG2AiON_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG2AI_ON_OFF);
                                             ovhdENG2AiON_flag = false;
@@ -2255,7 +2257,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG3AI_ON_ON);
                                             ovhdENG3AiON_flag = false;
                                         }
-                                        else
+                                        else if (ovhdENG3AiON_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG3AI_ON_OFF);
                                             ovhdENG3AiON_flag = false;
@@ -2271,7 +2273,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG4AI_ON_ON);
                                             ovhdENG4AiON_flag = false;
                                         }
-                                        else
+                                        else if (ovhdENG4AiON_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG4AI_ON_OFF);
                                             ovhdENG4AiON_flag = false;
@@ -2287,7 +2289,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_WINDOWSPROBEHEAT_ON_ON);
                                             ovhdPROBEHeatON_flag = false;
                                         }
-                                        else
+                                        else if (ovhdPROBEHeatON_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_WINDOWSPROBEHEAT_ON_OFF);
                                             ovhdPROBEHeatON_flag = false;
@@ -2303,7 +2305,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG1BLEED_OFF_ON);
                                             ovhdENG1BleedOFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdENG1BleedOFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG1BLEED_OFF_OFF);
                                             ovhdENG1BleedOFF_flag = false;
@@ -2319,7 +2321,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG2BLEED_OFF_ON);
                                             ovhdENG2BleedOFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdENG2BleedOFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG2BLEED_OFF_OFF);
                                             ovhdENG2BleedOFF_flag = false;
@@ -2335,7 +2337,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG3BLEED_OFF_ON);
                                             ovhdENG3BleedOFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdENG3BleedOFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG3BLEED_OFF_OFF);
                                             ovhdENG3BleedOFF_flag = false;
@@ -2351,7 +2353,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG4BLEED_OFF_ON);
                                             ovhdENG4BleedOFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdENG4BleedOFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ENG4BLEED_OFF_OFF);
                                             ovhdENG4BleedOFF_flag = false;
@@ -2367,7 +2369,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_PACK1_OFF_ON);
                                             ovhdPACK1OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdPACK1OFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_PACK1_OFF_OFF);
                                             ovhdPACK1OFF_flag = false;
@@ -2383,7 +2385,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_PACK2_OFF_ON);
                                             ovhdPACK2OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdPACK2OFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_PACK2_OFF_OFF);
                                             ovhdPACK2OFF_flag = false;
@@ -2399,7 +2401,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_HOTAIR_OFF_ON);
                                             ovhdHOTAir1OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdHOTAir1OFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_HOTAIR_OFF_OFF);
                                             ovhdHOTAir1OFF_flag = false;
@@ -2410,16 +2412,14 @@ namespace DorteVo
                                 case EVENT_HOTAIR1_OFF_OFF:
                                     if (ovhdHOTAir2OFF_flag)
                                     {
-                                        // This case responds to the HOTAIR1 names but compares
-                                        // with EVENT_HOTAIR_OFF_ON and sends the HOTAIR events.
-                                        if (ovhdHOTAir2OFF_current == 1 && ex == EVENT_HOTAIR_OFF_ON)
+                                        if (ovhdHOTAir2OFF_current == 1 && ex == EVENT_HOTAIR1_OFF_ON)
                                         {
-                                            _moduleParent.FireEvent(this, EventType.Basic, EVENT_HOTAIR_OFF_ON);
+                                            _moduleParent.FireEvent(this, EventType.Basic, EVENT_HOTAIR1_OFF_ON);
                                             ovhdHOTAir2OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdHOTAir2OFF_current != 1)
                                         {
-                                            _moduleParent.FireEvent(this, EventType.Basic, EVENT_HOTAIR_OFF_OFF);
+                                            _moduleParent.FireEvent(this, EventType.Basic, EVENT_HOTAIR1_OFF_OFF);
                                             ovhdHOTAir2OFF_flag = false;
                                         }
                                     }
@@ -2433,7 +2433,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECGEN1_OFF_ON);
                                             ovhdELECGen1OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdELECGen1OFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECGEN1_OFF_OFF);
                                             ovhdELECGen1OFF_flag = false;
@@ -2449,7 +2449,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECGEN2_OFF_ON);
                                             ovhdELECGen2OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdELECGen2OFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECGEN2_OFF_OFF);
                                             ovhdELECGen2OFF_flag = false;
@@ -2465,7 +2465,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECGEN3_OFF_ON);
                                             ovhdELECGen3OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdELECGen3OFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECGEN3_OFF_OFF);
                                             ovhdELECGen3OFF_flag = false;
@@ -2481,7 +2481,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECGEN4_OFF_ON);
                                             ovhdELECGen4OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdELECGen4OFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECGEN4_OFF_OFF);
                                             ovhdELECGen4OFF_flag = false;
@@ -2497,7 +2497,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECEXTPWR_ON_ON);
                                             ovhdELECEXTPwr_flag = false;
                                         }
-                                        else
+                                        else if (ovhdELECEXTPwr_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_ELECEXTPWR_ON_OFF);
                                             ovhdELECEXTPwr_flag = false;
@@ -2513,7 +2513,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_BAT1_OFF_ON);
                                             ovhdBAT1OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdBAT1OFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_BAT1_OFF_OFF);
                                             ovhdBAT1OFF_flag = false;
@@ -2529,7 +2529,7 @@ namespace DorteVo
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_BAT2_OFF_ON);
                                             ovhdBAT2OFF_flag = false;
                                         }
-                                        else
+                                        else if (ovhdBAT2OFF_current != 1)
                                         {
                                             _moduleParent.FireEvent(this, EventType.Basic, EVENT_BAT2_OFF_OFF);
                                             ovhdBAT2OFF_flag = false;

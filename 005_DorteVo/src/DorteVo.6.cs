@@ -36,8 +36,8 @@ namespace DorteVo
                 {
                     switch (functionName)
                     {
-                        // Sets the altitude encoder step used below: 1 means steps of 1000 and 0
-                        // means steps of 100.
+                        // Sets the altitude encoder step used below: 1 means steps of 100 and 0
+                        // means steps of 1000.
                         case "[FCU] ALTITUDE CHANGE 100":
                             altitude_100_1000 = 1;
                             break;
@@ -151,7 +151,7 @@ namespace DorteVo
                                         {
                                             if (altitude_current < 1000)
                                             {
-                                                if (altitude_100_1000 == 1)
+                                                if (altitude_100_1000 == 0)
                                                     ALT.Value = altitude_current + 1000;
                                                 else
                                                     ALT.Value = altitude_current + 100;
@@ -169,7 +169,7 @@ namespace DorteVo
                                     {
                                         if ((bool)parameters[0])
                                         {
-                                            if (altitude_100_1000 == 1)
+                                            if (altitude_100_1000 == 0)
                                             {
                                                 if (altitude_current <= 40000)
                                                     ALT.Value = altitude_current + 1000;
@@ -188,7 +188,7 @@ namespace DorteVo
                                             // 500.
                                             if (altitude_current > 1000)
                                             {
-                                                if (altitude_100_1000 == 1)
+                                                if (altitude_100_1000 == 0)
                                                 {
                                                     ALT.Value = altitude_current - 1000;
                                                 }
@@ -570,14 +570,14 @@ namespace DorteVo
                         case (FUNCTION_ENG4_MASTERSW_OFF):
                             ENGINE4_MASTER_SWITCH.Value = (byte)0;
                             break;
-                        // FUNCTION_TQE1_REVERSE and all of the TQE2 cases make no write.
+                        // FUNCTION_TQE1_REVERSE and FUNCTION_TQE2_REVERSE make no write.
                         case (FUNCTION_TQE1_REVERSE):
                             break;
                         case (FUNCTION_TQE1_REVERSE_VALUE):
                             // Maps the lever input so that 1 gives 0 and 0.5 gives 16384. With an
                             // input of 0 the result is 32768, which the unchecked short cast turns
                             // into -32768.
-                            ENG1_LEVER_POSITION.Value = (int)(short)((double)32768 * (1 - Convert.ToDouble(parameters[3])));
+                            ENG1_LEVER_POSITION.Value = (short)((double)32768 * (1 - Convert.ToDouble(parameters[3])));
                             break;
                         case (FUNCTION_TQE1_REVIDLE):
                             {
@@ -601,7 +601,7 @@ namespace DorteVo
                             // Scales the input into the forward range. An input of 1 gives
                             // 32768*0.85 = 27852.8, which truncates to 27852, just below the fixed
                             // CLB detent of 27850 plus 2.
-                            ENG1_LEVER_POSITION.Value = (int)(short)((double)32768 * Convert.ToDouble(parameters[3]) * 0.85);
+                            ENG1_LEVER_POSITION.Value = (short)((double)32768 * Convert.ToDouble(parameters[3]) * 0.85);
                             break;
                         case (FUNCTION_TQE1_CLB):
                             // Fixed detent positions, which rise in the order idle 983, CLB, MCT,
@@ -617,22 +617,33 @@ namespace DorteVo
                         case (FUNCTION_TQE2_REVERSE):
                             break;
                         case (FUNCTION_TQE2_REVERSE_VALUE):
-                            // The value is converted but never used. A non-numeric parameter will
-                            // still throw here.
-                            Convert.ToDouble(parameters[3]);
+                            ENG2_LEVER_POSITION.Value = (short)((double)32768 * (1 - Convert.ToDouble(parameters[3])));
                             break;
                         case (FUNCTION_TQE2_REVIDLE):
+                            {
+                                ENG2_LEVER_POSITION.Value = 0;
+                                FSUIPCConnection.Process();
+                                ENG2_REVERSE.Value = 1;
+                            }
                             break;
                         case (FUNCTION_TQE2_IDLE):
+                            {
+                                ENG2_REVERSE.Value = 0;
+                                FSUIPCConnection.Process();
+                                ENG2_LEVER_POSITION.Value = 983;
+                            }
                             break;
                         case (FUNCTION_TQE2_IDLE_VALUE):
-                            Convert.ToDouble(parameters[3]);
+                            ENG2_LEVER_POSITION.Value = (short)((double)32768 * Convert.ToDouble(parameters[3]) * 0.85);
                             break;
                         case (FUNCTION_TQE2_CLB):
+                            ENG2_LEVER_POSITION.Value = 27850;
                             break;
                         case (FUNCTION_TQE2_MCT):
+                            ENG2_LEVER_POSITION.Value = 30150;
                             break;
                         case (FUNCTION_TQE2_TOGA):
+                            ENG2_LEVER_POSITION.Value = 32440;
                             break;
                         case (FUNCTION_ATHR_DISARM):
                             break;
