@@ -25,15 +25,10 @@ namespace DorteVo
 
         #region MODULE_FUNCTIONS_DEFINITIONS
         #region MODULE_FUNCTIONS_INTERNAL_DEFINITIONS
-        /// <summary>
-        /// Same text as EVENT_DISPLAY_ALTPRESURE_CS.
-        /// </summary>
         public const string FUNCTION_DISPLAY_ALTPRESURE_CS = "Display_ALTPRESURE_CS";
 
         #endregion
         #region MODULE_FUNCTIONS_EXTERNAL_DEFINITIONS
-        public const string FUNCTION_LANDING_GEAR_UP = "Gear UP";
-        public const string FUNCTION_LANDING_GEAR_DOWN = "Gear DOWN";
 
         #endregion
 
@@ -51,214 +46,7 @@ namespace DorteVo
 
         #region MODULE_EVENTS_DEFINITIONS
         #region MODULE_EVENTS_INTERNAL_DEFINITIONS
-        public const string EVENT_GEAR_NOSE_UP = "Nose gear is up";
-        public const string EVENT_GEAR_NOSE_DOWN = "Nose gear is down";
-        public const string EVENT_GEAR_NOSE_MOVE_BEGIN = "Nose gear is moving";
-        public const string EVENT_GEAR_NOSE_MOVE_END = "Nose gear stops move";
-        public const string EVENT_AP1_ON = "Switching AP1 LED ON";
-        public const string EVENT_AP1_OFF = "Switching AP1 LED OFF";
-        public const string EVENT_AP2_ON = "Switching AP2 LED ON";
-        public const string EVENT_AP2_OFF = "Switching AP2 LED OFF";
-        public const string EVENT_ATHR_ON = "Switching ATHR LED ON";
-        public const string EVENT_ATHR_OFF = "Switching ATHR LED OFF";
-        public const string EVENT_LOC_ON = "Switching LOC LED ON";
-        public const string EVENT_LOC_OFF = "Switching LOC LED OFF";
-        public const string EVENT_EXPED_ON = "Switching EXPED LED ON";
-        public const string EVENT_EXPED_OFF = "Switching EXPED LED OFF";
-        public const string EVENT_APPR_ON = "Switching APPR LED ON";
-        public const string EVENT_APPR_OFF = "Switching APPR LED OFF";
-        public const string EVENT_SPEEDMODE_ON = "Switching SPDMACH LED ON";
-        public const string EVENT_SPEEDMODE_OFF = "Switching SPDMACH LED OFF";
-        public const string EVENT_MACHMODE_ON = "Switching MACH LED ON";
-        public const string EVENT_MACHMODE_OFF = "Switching MACH LED OFF";
-        /// <summary>
-        /// Same text as FUNCTION_DISPLAY_ALTPRESURE_CS. The events list also registers this name
-        /// twice, once as BINARY and once as VALUE.
-        /// </summary>
-        public const string EVENT_DISPLAY_ALTPRESURE_CS = "Display_ALTPRESURE_CS";
-        public const string EVENT_DISPLAY_LAT = "LABEL LAT";
-        public const string EVENT_GUIDANCEMODE_HDGVS = "Switching HDG-V/S labels ON";
-        public const string EVENT_GUIDANCEMODE_TRKFPA = "Switching TRK-FPA labels ON";
-        public const string EVENT_AIRSPEED_DOT_OFF = "AIRSPEED SELECTED MODE";
-        public const string EVENT_AIRSPEED_DOT_ON = "AIRSPEED MANAGED MODE";
-        public const string EVENT_LAT_DOT_OFF = "HEADING SELECTED MODE";
-        public const string EVENT_LAT_DOT_ON = "HEADING MANAGED MODE";
-        public const string EVENT_ALT_DOT_OFF = "VSPEED SELECTED MODE";
-        public const string EVENT_ALT_DOT_ON = "VSPEED MANAGED MODE";
-        public const string EVENT_DISPLAY_HDG = "Displaying HDG";
-        public const string EVENT_DISPLAY_SPD = "Displaying SPD";
-        public const string EVENT_DISPLAY_ALT = "Displaying ALT";
-        public const string EVENT_DISPLAY_VS = "Displaying VS";
-        public const string EVENT_CSTRCS_ON = "Switching CSTR_CS LED ON";
-        public const string EVENT_CSTRCS_OFF = "Switching CSTR_CS LED OFF";
-        public const string EVENT_WPTCS_ON = "Switching WPT_CS LED ON";
-        public const string EVENT_WPTCS_OFF = "Switching WPT_CS LED OFF";
-        public const string EVENT_VORDCS_ON = "Switching VORD_CS LED ON";
-        public const string EVENT_VORDCS_OFF = "Switching VORD_CS LED OFF";
-        public const string EVENT_NDBCS_ON = "Switching NDB_CS LED ON";
-        public const string EVENT_NDBCS_OFF = "Switching NDB_CS LED OFF";
-        public const string EVENT_ARPTCS_ON = "Switching ARPT_CS LED ON";
-        public const string EVENT_ARPTCS_OFF = "Switching ARPT_CS LED OFF";
-        public const string EVENT_ILSCS_LIGHT_ON = "Switching ILS CS LED ON";
-        public const string EVENT_ILSCS_LIGHT_OFF = "Switching ILS CS LED OFF";
-        public const string EVENT_FDCS_LIGHT_ON = "FD LED ON";
-        public const string EVENT_FDCS_LIGHT_OFF = "FD LED OFF";
         public const string EVENT_DISPLAY_ALTPRESURE_CS_STRING = "Displaying Altpressure CS";
-        public const string EVENT_BARO_LABEL_ON = "Switching BARO LABEL LED ON";
-        public const string EVENT_BARO_LABEL_OFF = "Switching BARO LABEL LED OFF";
-        public const string EVENT_EFISCS_ALTPRESURE_MODE_QNH = "Sets ALTPRESURE MODE to QNH on EFIS CS";
-        public const string EVENT_EFISCS_ALTPRESURE_MODE_STANDARD = "Sets ALTPRESURE MODE to STANDARD on EFIS CS";
-        public const string EVENT_GEAR_NOSEUNLK_ON = "LANDING GEAR NOSE UNLK LED ON";
-        public const string EVENT_GEAR_NOSEUNLK_OFF = "LANDING GEAR NOSE UNLK LED OFF";
-        public const string EVENT_GEAR_NOSEDOWN_ON = "LANDING GEAR NOSE DOWN LED ON";
-        public const string EVENT_GEAR_NOSEDOWN_OFF = "LANDING GEAR NOSE DOWN LED OFF";
-        public const string EVENT_GEAR_LEFTUNLK_ON = "LANDING GEAR LEFT UNLK LED ON";
-        public const string EVENT_GEAR_LEFTUNLK_OFF = "LANDING GEAR LEFT UNLK LED OFF";
-        public const string EVENT_GEAR_LEFTDOWN_ON = "LANDING GEAR LEFT DOWN LED ON";
-        public const string EVENT_GEAR_LEFTDOWN_OFF = "LANDING GEAR LEFT DOWN LED OFF";
-        public const string EVENT_GEAR_RIGHTUNLK_ON = "LANDING GEAR RIGHT UNLK LED ON";
-        public const string EVENT_GEAR_RIGHTUNLK_OFF = "LANDING GEAR RIGHT UNLK LED OFF";
-        public const string EVENT_GEAR_RIGHTDOWN_ON = "LANDING GEAR RIGHT DOWN LED ON";
-        public const string EVENT_GEAR_RIGHTDOWN_OFF = "LANDING GEAR RIGHT DOWN LED OFF";
-        public const string EVENT_MASTER_CAUTION_ON = "Set Master Caution ON";
-        public const string EVENT_MASTER_CAUTION_OFF = "Set Master Caution OFF";
-        public const string EVENT_MASTER_WARNING_ON = "Set Master Warning ON";
-        public const string EVENT_MASTER_WARNING_OFF = "Set Master Warning OFF";
-        public const string EVENT_AUTOBRK_LO_ON = "AUTO BRK LO LED ON";
-        public const string EVENT_AUTOBRK_LO_OFF = "AUTO BRK LO LED OFF";
-        public const string EVENT_AUTOBRK_LO_DECEL_ON = "AUTO BRK LO DECEL LED ON";
-        public const string EVENT_AUTOBRK_LO_DECEL_OFF = "AUTO BRK LO DECEL LED OFF";
-        public const string EVENT_AUTOBRK_MED_ON = "AUTO BRK MED LED ON";
-        public const string EVENT_AUTOBRK_MED_OFF = "AUTO BRK MED LED OFF";
-        public const string EVENT_AUTOBRK_MED_DECEL_ON = "AUTO BRK MED DECEL LED ON";
-        public const string EVENT_AUTOBRK_MED_DECEL_OFF = "AUTO BRK MED DECEL LED OFF";
-        public const string EVENT_AUTOBRK_MAX_ON = "AUTO BRK MAX LED ON";
-        public const string EVENT_AUTOBRK_MAX_OFF = "AUTO BRK MAX LED OFF";
-        public const string EVENT_AUTOBRK_MAX_DECEL_ON = "AUTO BRK MAX DECEL LED ON";
-        public const string EVENT_AUTOBRK_MAX_DECEL_OFF = "AUTO BRK MAX DECEL LED OFF";
-        public const string EVENT_ECAM_DOOR_ON = "Display ECAM.DOOR";
-        /// <summary>
-        /// Every ECAM _OFF constant holds this same string, "Display ECAM.OFF".
-        /// </summary>
-        public const string EVENT_ECAM_DOOR_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_ENG_ON = "Display ECAM.ENG";
-        public const string EVENT_ECAM_ENG_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_BLEED_ON = "Display ECAM.BLEED";
-        public const string EVENT_ECAM_BLEED_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_CAB_PRESS_ON = "Display ECAM.CAB PRESS";
-        public const string EVENT_ECAM_CAB_PRESS_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_ELEC_ON = "Display ECAM.ELEC";
-        public const string EVENT_ECAM_ELEC_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_HYD_ON = "Display ECAM.HYD";
-        public const string EVENT_ECAM_HYD_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_FUEL_ON = "Display ECAM.FUEL";
-        public const string EVENT_ECAM_FUEL_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_APU_ON = "Display ECAM.APU";
-        public const string EVENT_ECAM_APU_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_COND_ON = "Display ECAM.COND";
-        public const string EVENT_ECAM_COND_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_WHEEL_ON = "Display ECAM.WHEEL";
-        public const string EVENT_ECAM_WHEEL_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_FCTL_ON = "Display ECAM.F-CTL";
-        public const string EVENT_ECAM_FCTL_OFF = "Display ECAM.OFF";
-        public const string EVENT_ECAM_STS_ON = "Display ECAM.STS";
-        public const string EVENT_ECAM_STS_OFF = "Display ECAM.OFF";
-        public const string EVENT_DISPLAY_VOR1_FREQUENCY = "[PEDESTAL] Display VOR1 Frequency";
-        public const string EVENT_DISPLAY_VOR2_FREQUENCY = "[PEDESTAL] Display VOR2 Frequency";
-        public const string EVENT_DISPLAY_VOR1_OBS1_VALUE = "[PEDESTAL] Display VOR1 OBS1 Value";
-        public const string EVENT_DISPLAY_VOR2_OBS2_VALUE = "[PEDESTAL] Display VOR2 OBS2 Value";
-        public const string EVENT_DISPLAY_XPND_FREQUENCY = "[PEDESTAL] Display XPND Frequency";
-        public const string EVENT_DISPLAY_VHF1_ACTIVE_FREQUENCY = "[PEDESTAL] Display VHF1 ACTIVE Frequency";
-        public const string EVENT_DISPLAY_VHF1_STBY_FREQUENCY = "[PEDESTAL] Display VHF1 STBY Frequency";
-        public const string EVENT_DISPLAY_VHF2_ACTIVE_FREQUENCY = "[PEDESTAL] Display VHF2 ACTIVE Frequency";
-        public const string EVENT_DISPLAY_VHF2_STBY_FREQUENCY = "[PEDESTAL] Display VHF2 STBY Frequency";
-        public const string EVENT_DISPLAY_VHF_ACTIVE_FREQUENCY_CS = "[RADIO CONTROL CAPTAIN] Display VHF ACTIVE Frequency";
-        public const string EVENT_DISPLAY_VHF_STBY_FREQUENCY_CS = "[RADIO CONTROL CAPTAIN] Display VHF STBY Frequency";
-        public const string EVENT_DISPLAY_VHF_ACTIVE_FREQUENCY_FO = "[RADIO CONTROL OBSERVER] Display VHF ACTIVE Frequency";
-        public const string EVENT_DISPLAY_VHF_STBY_FREQUENCY_FO = "[RADIO CONTROL OBSERVER] Display VHF STBY Frequency";
-        public const string EVENT_RADIO_NAV1_SWAP = "[PEDESTAL] - SWAP NAV1";
-        public const string EVENT_RADIO_CS_VHF1_ON = "[RADIO CS] Set VHF1 LED ON";
-        public const string EVENT_RADIO_CS_VHF1_OFF = "[RADIO CS] Set VHF1 LED OFF";
-        public const string EVENT_RADIO_CS_VHF2_ON = "[RADIO CS] Set VHF2 LED ON";
-        public const string EVENT_RADIO_CS_VHF2_OFF = "[RADIO CS] Set VHF2 LED OFF";
-        public const string EVENT_RADIO_CS_VHF3_ON = "[RADIO CS] Set VHF3 LED ON";
-        public const string EVENT_RADIO_CS_VHF3_OFF = "[RADIO CS] Set VHF3 LED OFF";
-        public const string EVENT_RADIO_CS_HF1_ON = "[RADIO CS] Set HF1 LED ON";
-        public const string EVENT_RADIO_CS_HF1_OFF = "[RADIO CS] Set HF1 LED OFF";
-        public const string EVENT_RADIO_CS_SEL_ON = "[RADIO CS] Set SEL LED ON";
-        public const string EVENT_RADIO_CS_SEL_OFF = "[RADIO CS] Set SEL LED OFF";
-        public const string EVENT_RADIO_CS_HF2_ON = "[RADIO CS] Set HF2 LED ON";
-        public const string EVENT_RADIO_CS_HF2_OFF = "[RADIO CS] Set HF2 LED OFF";
-        public const string EVENT_RADIO_CS_AM_ON = "[RADIO CS] Set AM LED ON";
-        public const string EVENT_RADIO_CS_AM_OFF = "[RADIO CS] Set AM LED OFF";
-        public const string EVENT_RADIO_CS_NAV_ON = "[RADIO CS] Set NAV LED ON";
-        public const string EVENT_RADIO_CS_NAV_OFF = "[RADIO CS] Set NAV LED OFF";
-        public const string EVENT_RADIO_CS_VOR_ON = "[RADIO CS] Set VOR LED ON";
-        public const string EVENT_RADIO_CS_VOR_OFF = "[RADIO CS] Set VOR LED OFF";
-        public const string EVENT_RADIO_CS_ILS_ON = "[RADIO CS] Set ILS LED ON";
-        public const string EVENT_RADIO_CS_ILS_OFF = "[RADIO CS] Set ILS LED OFF";
-        public const string EVENT_RADIO_CS_MLS_ON = "[RADIO CS] Set MLS LED ON";
-        public const string EVENT_RADIO_CS_MLS_OFF = "[RADIO CS] Set MLS LED OFF";
-        public const string EVENT_RADIO_CS_ADF_ON = "[RADIO CS] Set ADF LED ON";
-        public const string EVENT_RADIO_CS_ADF_OFF = "[RADIO CS] Set ADF LED OFF";
-        public const string EVENT_RADIO_CS_BFO_ON = "[RADIO CS] Set BFO LED ON";
-        public const string EVENT_RADIO_CS_BFO_OFF = "[RADIO CS] Set BFO LED OFF";
-        public const string EVENT_AILERON_TRIM = "[PEDESTAL][TQ] - AILERON TRIM";
-        public const string EVENT_DISPLAY_RUDDERTRIM = "[LOWER PEDESTAL] - RUDDER TRIM";
-        public const string EVENT_BAT1_OFF_ON = "[OVHD][ELEC] - BAT1 FAULT ON";
-        public const string EVENT_BAT1_OFF_OFF = "[OVHD][ELEC] - BAT1 FAULT OFF";
-        public const string EVENT_BAT2_OFF_ON = "[OVHD][ELEC] - BAT2 FAULT ON";
-        public const string EVENT_BAT2_OFF_OFF = "[OVHD][ELEC] - BAT2 FAULT OFF";
-        public const string EVENT_ELECGEN1_OFF_ON = "[OVHD][ELEC] - ELEC GEN1 FAULT ON";
-        public const string EVENT_ELECGEN1_OFF_OFF = "[OVHD][ELEC] - ELEC GEN1 FAULT OFF";
-        public const string EVENT_ELECGEN2_OFF_ON = "[OVHD][ELEC] - ELEC GEN2 FAULT ON";
-        public const string EVENT_ELECGEN2_OFF_OFF = "[OVHD][ELEC] - ELEC GEN2 FAULT OFF";
-        public const string EVENT_ELECGEN3_OFF_ON = "[OVHD][ELEC] - ELEC GEN3 FAULT ON";
-        public const string EVENT_ELECGEN3_OFF_OFF = "[OVHD][ELEC] - ELEC GEN3 FAULT OFF";
-        public const string EVENT_ELECGEN4_OFF_ON = "[OVHD][ELEC] - ELEC GEN4 FAULT ON";
-        public const string EVENT_ELECGEN4_OFF_OFF = "[OVHD][ELEC] - ELEC GEN4 FAULT OFF";
-        public const string EVENT_ELECAPUGEN_OFF_ON = "[OVHD] - ELEC APU GEN [OFF] ON";
-        public const string EVENT_ELECAPUGEN_OFF_OFF = "[OVHD] - ELEC APU GEN [OFF] OFF";
-        public const string EVENT_ELECEXTPWR_AVAIL_ON = "[OVHD] - ELEC EXT PWR [AVAIL] ON";
-        public const string EVENT_ELECEXTPWR_AVAIL_OFF = "[OVHD] - ELEC EXT PWR [AVAIL] OFF";
-        public const string EVENT_ELECEXTPWR_ON_ON = "[OVHD] - ELEC EXT PWR [ON] ON";
-        public const string EVENT_ELECEXTPWR_ON_OFF = "[OVHD] - ELEC EXT PWR [ON] OFF";
-        public const string EVENT_PACK1_OFF_ON = "[COND] - PACK1 [OFF] ON";
-        public const string EVENT_PACK1_OFF_OFF = "[COND] - PACK1 [OFF] OFF";
-        public const string EVENT_PACK2_OFF_ON = "[COND] - PACK2 [OFF] ON";
-        public const string EVENT_PACK2_OFF_OFF = "[COND] - PACK2 [OFF] OFF";
-        public const string EVENT_ENG1BLEED_OFF_ON = "[OVHD][AIR COND] - ENG1 BLEED1 [OFF] ON";
-        public const string EVENT_ENG1BLEED_OFF_OFF = "[OVHD][AIR COND] - ENG1 BLEED1 [OFF] OFF";
-        public const string EVENT_ENG2BLEED_OFF_ON = "[OVHD][AIR COND] - ENG2 BLEED1 [OFF] ON";
-        public const string EVENT_ENG2BLEED_OFF_OFF = "[OVHD][AIR COND] - ENG2 BLEED1 [OFF] OFF";
-        public const string EVENT_BACKPWR_ON = "[OVHD] - BACK LIGHT PWR ON";
-        public const string EVENT_BACKPWR_OFF = "[OVHD] - BACK LIGHT PWR OFF";
-        public const string EVENT_RAMAIR_ON_ON = "[OVHD][AIR COND] - RAM AIR [ON] ON";
-        public const string EVENT_RAMAIR_ON_OFF = "[OVHD][AIR COND] - RAM AIR [ON] OFF";
-        public const string EVENT_APUBLEED_ON_ON = "[OVHD][AIR COND] - APU BLEED [ON] ON";
-        public const string EVENT_APUBLEED_ON_OFF = "[OVHD][AIR COND] - APU BLEED [ON] OFF";
-        public const string EVENT_WINDOWSPROBEHEAT_ON_ON = "[OVHD][AIR COND] - WINDOWS [PROBE-HEAT ON] ON";
-        public const string EVENT_WINDOWSPROBEHEAT_ON_OFF = "[OVHD][AIR COND] - WINDOWS [PROBE-HEAT ON] OFF";
-        public const string EVENT_HOTAIR_OFF_ON = "[OVHD][AIR COND] - HOT AIR [ON] ON";
-        public const string EVENT_HOTAIR_OFF_OFF = "[OVHD][AIR COND] - HOT AIR [ON] OFF";
-        public const string EVENT_HOTAIR1_OFF_ON = "[OVHD][AIR COND] - HOT AIR 1 [ON] ON";
-        public const string EVENT_HOTAIR1_OFF_OFF = "[OVHD][AIR COND] - HOT AIR 1 [ON] OFF";
-        public const string EVENT_WINGAI_ON_ON = "[OVHD] - WING AIR SYSTEM [ON] ON";
-        public const string EVENT_WINGAI_ON_OFF = "[OVHD] - WING AIR SYSTEM [ON] OFF";
-        public const string EVENT_ENG1AI_ON_ON = "[OVHD] - ENG1 AIR SYSTEM [ON] ON";
-        public const string EVENT_ENG1AI_ON_OFF = "[OVHD] - ENG1 AIR SYSTEM [ON] OFF";
-        public const string EVENT_ENG2AI_ON_ON = "[OVHD] - ENG2 AIR SYSTEM [ON] ON";
-        public const string EVENT_ENG2AI_ON_OFF = "[OVHD] - ENG2 AIR SYSTEM [ON] OFF";
-        public const string EVENT_ENG3AI_ON_ON = "[OVHD] - ENG3 AIR SYSTEM [ON] ON";
-        public const string EVENT_ENG3AI_ON_OFF = "[OVHD] - ENG3 AIR SYSTEM [ON] OFF";
-        public const string EVENT_ENG4AI_ON_ON = "[OVHD] - ENG4 AIR SYSTEM [ON] ON";
-        public const string EVENT_ENG4AI_ON_OFF = "[OVHD] - ENG4 AIR SYSTEM [ON] OFF";
-        public const string EVENT_APUMASTER_ON_ON = "[OVHD] - APU MASTER [ON] ON";
-        public const string EVENT_APUMASTER_ON_OFF = "[OVHD] - APU MASTER [ON] OFF";
-        public const string EVENT_APUSTART_AVAIL_ON = "[OVHD] - APU START [AVAIL] ON";
-        public const string EVENT_APUSTART_AVAIL_OFF = "[OVHD] - APU START [AVAIL] OFF";
-        public const string EVENT_APUSTART_ON_ON = "[OVHD] - APU START [ON] ON";
-        public const string EVENT_APUSTART_ON_OFF = "[OVHD] - APU START [ON] OFF";
 
         #endregion
         #region MODULE_EVENTS_EXTERNAL_DEFINITIONS
@@ -301,7 +89,7 @@ namespace DorteVo
         /// </summary>
         public FSUIPC.Offset<int> FSUIPCControll = new FSUIPC.Offset<int>(0x3110); // Control sended via FSUIPC
         public FSUIPC.Offset<int> FSUIPCControll_parameter = new FSUIPC.Offset<int>(0x3114); // Parameter for Control sended via FSUIPC
-        public FSUIPC.Offset<int> ElevatorTrim = new FSUIPC.Offset<int>(0xBC0);
+        public FSUIPC.Offset<short> ElevatorTrim = new FSUIPC.Offset<short>(0xBC0);
         public FSUIPC.Offset<short> RUDDER_TRIM = new FSUIPC.Offset<short>(0xC04);
         /// <summary>
         /// A fixed 28-byte string field. Text longer than 28 bytes does not fit in this block.
@@ -406,10 +194,10 @@ namespace DorteVo
         /// Offset&lt;long&gt; covers 8 bytes, 0x5680 to 0x5687.
         /// </summary>
         public FSUIPC.Offset<long> HUD_BRIGHTNESS = new FSUIPC.Offset<long>(0x5680);
-        public FSUIPC.Offset<int> ENG1_LEVER_POSITION = new FSUIPC.Offset<int>(0x5682);
-        public FSUIPC.Offset<int> ENG2_LEVER_POSITION = new FSUIPC.Offset<int>(0x5684);
-        public FSUIPC.Offset<int> ENG3_LEVER_POSITION = new FSUIPC.Offset<int>(0x5686);
-        public FSUIPC.Offset<int> ENG4_LEVER_POSITION = new FSUIPC.Offset<int>(0x5688);
+        public FSUIPC.Offset<short> ENG1_LEVER_POSITION = new FSUIPC.Offset<short>(0x5682);
+        public FSUIPC.Offset<short> ENG2_LEVER_POSITION = new FSUIPC.Offset<short>(0x5684);
+        public FSUIPC.Offset<short> ENG3_LEVER_POSITION = new FSUIPC.Offset<short>(0x5686);
+        public FSUIPC.Offset<short> ENG4_LEVER_POSITION = new FSUIPC.Offset<short>(0x5688);
         public FSUIPC.Offset<byte> ENG1_FADEC_MODE = new FSUIPC.Offset<byte>(0x568A);
         public FSUIPC.Offset<byte> ENG2_FADEC_MODE = new FSUIPC.Offset<byte>(0x568B);
         public FSUIPC.Offset<byte> ENG3_FADEC_MODE = new FSUIPC.Offset<byte>(0x568C);
@@ -660,12 +448,14 @@ namespace DorteVo
         //*****************************************************************************FCU FLAGS
         private bool speed_managementmode_flag = true;
         private bool speedmode_flag = true;
+        private bool speedmode_flag1 = true;
         private bool machmode_flag = true;
         private bool mach_flag = true;
         private bool speed_flag = true;
         private bool speedDOT_flag = true;
         private bool heading_managementmode_flag = true;
         private bool headingmode_flag = true;
+        private bool headingmode_flag1 = true;
         private bool heading_flag = true;
         private bool trk_flag = true;
         private bool headingDOT_flag = true;
@@ -747,19 +537,6 @@ namespace DorteVo
         private bool autobrake_MAX_flag = true;
         private bool autobrake_MAX_DECEL_flag = true;
         //***************************************************************************** RADIO PUSHBUTTONS
-        private bool VHF1_button;
-        private bool VHF2_button = true;
-        private bool VHF3_button = true;
-        private bool HF1_button = true;
-        private bool HF2_button = true;
-        private bool AM_button = true;
-        private bool NAV_button = true;
-        private bool VOR_button = true;
-        private bool ILS_button = true;
-        private bool MLS_button = true;
-        private bool ADF_button = true;
-        private bool BFO_button = true;
-        private bool RADIO_CS_onoff = true;
         //***************************************************************************** RADIO FLAGS
         private bool VHF1_button_flag = true;
         private bool VHF2_button_flag = true;
@@ -1276,6 +1053,7 @@ namespace DorteVo
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_ENG2AI, FUNCTION_ENG2AI, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_ENG3AI, FUNCTION_ENG3AI, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_ENG4AI, FUNCTION_ENG4AI, null),
+                new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_WINDOWSPROBEHEAT, FUNCTION_WINDOWSPROBEHEAT, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_STROBESLIGHT_ON, FUNCTION_STROBESLIGHT_ON, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_STROBESLIGHT_OFF, FUNCTION_STROBESLIGHT_OFF, null),
                 new SeldaVia.Framework.ModuleFunction(SeldaVia.Framework.FunctionType.BINARY, FUNCTION_STROBESLIGHT_AUTO, FUNCTION_STROBESLIGHT_AUTO, null),
@@ -1380,8 +1158,8 @@ namespace DorteVo
 
         #region MODULE_EVENTS_LIST_DEFINITIONS
         /// <summary>
-        /// Events are keyed by their name string. The ECAM _OFF entries all share one name, and
-        /// EVENT_DISPLAY_ALTPRESURE_CS appears twice with different types.
+        /// Events are keyed by their name string. EVENT_DISPLAY_ALTPRESURE_CS appears twice with
+        /// different types.
         /// </summary>
         public SeldaVia.Framework.ModuleEvent[] _events = {
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_GEAR_NOSE_UP, "Nose gear is up"),
@@ -1559,6 +1337,10 @@ namespace DorteVo
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG1BLEED_OFF_OFF, EVENT_ENG1BLEED_OFF_OFF),
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG2BLEED_OFF_ON, EVENT_ENG2BLEED_OFF_ON), 
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG2BLEED_OFF_OFF, EVENT_ENG2BLEED_OFF_OFF),
+                new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG3BLEED_OFF_ON, EVENT_ENG3BLEED_OFF_ON), 
+                new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG3BLEED_OFF_OFF, EVENT_ENG3BLEED_OFF_OFF),
+                new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG4BLEED_OFF_ON, EVENT_ENG4BLEED_OFF_ON), 
+                new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_ENG4BLEED_OFF_OFF, EVENT_ENG4BLEED_OFF_OFF),
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_BACKPWR_ON, EVENT_BACKPWR_ON), 
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_BACKPWR_OFF, EVENT_BACKPWR_OFF),
                 new SeldaVia.Framework.ModuleEvent(SeldaVia.Framework.EventType.BINARY, EVENT_RAMAIR_ON_ON, EVENT_RAMAIR_ON_ON), 
