@@ -254,6 +254,7 @@ namespace SeldaVia.Profiler
 				ret.AddRange(AnalogAxes);
 				ret.AddRange(Steppers);
 				ret.AddRange(LCDs);
+				ret.AddRange(SERVOs);
 				return ret.ToArray();
 			}
 		}
