@@ -1,7 +1,6 @@
 using SeldaVia;
 using SeldaVia.Framework;
 using System.Threading;
-using MelreMex.Properties;
 using System.Windows.Forms;
 using FSUIPC;
 

@@ -2668,7 +2668,7 @@ namespace MelreMex
                                 if (fcu_dimmer_old < 15)
                                 {
                                     fcu_dimmer_current = (byte)(fcu_dimmer_old + 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.FlightCommandUnit, (byte)fcu_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Glare, (byte)fcu_dimmer_current);
                                     // The _old value is updated only after a successful step, so
                                     // it always holds the last level sent to the devices.
                                     fcu_dimmer_old = fcu_dimmer_current;
@@ -2679,7 +2679,7 @@ namespace MelreMex
                                 if (fcu_dimmer_old > 0)
                                 {
                                     fcu_dimmer_current = (byte)(fcu_dimmer_old - 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.FlightCommandUnit, (byte)fcu_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Glare, (byte)fcu_dimmer_current);
                                     fcu_dimmer_old = fcu_dimmer_current;
                                 }
                             }
@@ -2692,7 +2692,7 @@ namespace MelreMex
                                 if (ovhd_dimmer_old < 15)
                                 {
                                     ovhd_dimmer_current = (byte)(ovhd_dimmer_old + 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.OverheadPanel, (byte)ovhd_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Overhead, (byte)ovhd_dimmer_current);
                                     ovhd_dimmer_old = ovhd_dimmer_current;
                                 }
                             }
@@ -2701,7 +2701,7 @@ namespace MelreMex
                                 if (ovhd_dimmer_old > 0)
                                 {
                                     ovhd_dimmer_current = (byte)(ovhd_dimmer_old - 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.OverheadPanel, (byte)ovhd_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Overhead, (byte)ovhd_dimmer_current);
                                     ovhd_dimmer_old = ovhd_dimmer_current;
                                 }
                             }
@@ -2714,7 +2714,7 @@ namespace MelreMex
                                 if (pedestal_dimmer_old < 15)
                                 {
                                     pedestal_dimmer_current = (byte)(pedestal_dimmer_old + 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.PedestalPanel, (byte)pedestal_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Pedestal, (byte)pedestal_dimmer_current);
                                     pedestal_dimmer_old = pedestal_dimmer_current;
                                 }
                             }
@@ -2723,7 +2723,7 @@ namespace MelreMex
                                 if (pedestal_dimmer_old > 0)
                                 {
                                     pedestal_dimmer_current = (byte)(pedestal_dimmer_old - 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.PedestalPanel, (byte)pedestal_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Pedestal, (byte)pedestal_dimmer_current);
                                     pedestal_dimmer_old = pedestal_dimmer_current;
                                 }
                             }

@@ -2373,7 +2373,7 @@ namespace MelreMex
         /// An AutoResetEvent releases one waiting thread per Set and then resets itself, so each
         /// Set triggers a single pass that sends events.
         /// </summary>
-        AutoResetEvent _startFireEvents;
+        AutoResetEvent _startFireEvents = new AutoResetEvent(false);
         Thread _thread;
 
     }
