@@ -73,6 +73,7 @@ namespace MelreMex
                             MISCControls.Value = CALL_FCU_VS_PUSH;
                             fpa_current = 0;
                             vs_current = 0;
+                            vs_old = 0;
 
                             // The zero readout uses the format of the active guidance mode: plain
                             // feet per minute, or degrees when guidance_mode_current is true.
@@ -2644,11 +2645,11 @@ namespace MelreMex
                             break;
 
                         case FUNCTION_ADIRSDISPLAY_SYS3:
-                            OVHDControls.Value = CALL_ADIRS_DISPLAY_SYS2;
+                            OVHDControls.Value = CALL_ADIRS_DISPLAY_SYS3;
                             break;
 
                         case FUNCTION_ADIRSDISPLAY_SYS2:
-                            OVHDControls.Value = CALL_ADIRS_DISPLAY_SYS3;
+                            OVHDControls.Value = CALL_ADIRS_DISPLAY_SYS2;
                             break;
                         case FUNCTION_ANN_LT_TEST:
                             OVHDControls.Value = CALL_ANN_LT_TEST;
