@@ -73,6 +73,7 @@ namespace MelreMex
                             MISCControls.Value = CALL_FCU_VS_PUSH;
                             fpa_current = 0;
                             vs_current = 0;
+                            vs_old = 0;
 
                             // The zero readout uses the format of the active guidance mode: plain
                             // feet per minute, or degrees when guidance_mode_current is true.
@@ -2644,11 +2645,11 @@ namespace MelreMex
                             break;
 
                         case FUNCTION_ADIRSDISPLAY_SYS3:
-                            OVHDControls.Value = CALL_ADIRS_DISPLAY_SYS2;
+                            OVHDControls.Value = CALL_ADIRS_DISPLAY_SYS3;
                             break;
 
                         case FUNCTION_ADIRSDISPLAY_SYS2:
-                            OVHDControls.Value = CALL_ADIRS_DISPLAY_SYS3;
+                            OVHDControls.Value = CALL_ADIRS_DISPLAY_SYS2;
                             break;
                         case FUNCTION_ANN_LT_TEST:
                             OVHDControls.Value = CALL_ANN_LT_TEST;
@@ -2668,7 +2669,7 @@ namespace MelreMex
                                 if (fcu_dimmer_old < 15)
                                 {
                                     fcu_dimmer_current = (byte)(fcu_dimmer_old + 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.FlightCommandUnit, (byte)fcu_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Glare, (byte)fcu_dimmer_current);
                                     // The _old value is updated only after a successful step, so
                                     // it always holds the last level sent to the devices.
                                     fcu_dimmer_old = fcu_dimmer_current;
@@ -2679,7 +2680,7 @@ namespace MelreMex
                                 if (fcu_dimmer_old > 0)
                                 {
                                     fcu_dimmer_current = (byte)(fcu_dimmer_old - 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.FlightCommandUnit, (byte)fcu_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Glare, (byte)fcu_dimmer_current);
                                     fcu_dimmer_old = fcu_dimmer_current;
                                 }
                             }
@@ -2692,7 +2693,7 @@ namespace MelreMex
                                 if (ovhd_dimmer_old < 15)
                                 {
                                     ovhd_dimmer_current = (byte)(ovhd_dimmer_old + 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.OverheadPanel, (byte)ovhd_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Overhead, (byte)ovhd_dimmer_current);
                                     ovhd_dimmer_old = ovhd_dimmer_current;
                                 }
                             }
@@ -2701,7 +2702,7 @@ namespace MelreMex
                                 if (ovhd_dimmer_old > 0)
                                 {
                                     ovhd_dimmer_current = (byte)(ovhd_dimmer_old - 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.OverheadPanel, (byte)ovhd_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Overhead, (byte)ovhd_dimmer_current);
                                     ovhd_dimmer_old = ovhd_dimmer_current;
                                 }
                             }
@@ -2714,7 +2715,7 @@ namespace MelreMex
                                 if (pedestal_dimmer_old < 15)
                                 {
                                     pedestal_dimmer_current = (byte)(pedestal_dimmer_old + 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.PedestalPanel, (byte)pedestal_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Pedestal, (byte)pedestal_dimmer_current);
                                     pedestal_dimmer_old = pedestal_dimmer_current;
                                 }
                             }
@@ -2723,7 +2724,7 @@ namespace MelreMex
                                 if (pedestal_dimmer_old > 0)
                                 {
                                     pedestal_dimmer_current = (byte)(pedestal_dimmer_old - 1);
-                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.PedestalPanel, (byte)pedestal_dimmer_current);
+                                    _moduleParent.SetDisplaysBrightness(this, DeviceType.Pedestal, (byte)pedestal_dimmer_current);
                                     pedestal_dimmer_old = pedestal_dimmer_current;
                                 }
                             }
