@@ -34,22 +34,22 @@ namespace CalveVex
                         // power-off report.
                         if (this.powerON_current == 0)
 						{
-							_moduleParent.ClearAllOutputs(this, DeviceType.Discrete);
-							_moduleParent.ClearAllOutputs(this, DeviceType.COMOutput);
-							_moduleParent.ClearAllOutputs(this, DeviceType.LPTOutput);
-							_moduleParent.ClearAllOutputs(this, DeviceType.LPTPin);
-							_moduleParent.ClearAllOutputs(this, DeviceType.BCDOutput);
-							_moduleParent.ClearAllOutputs(this, DeviceType.BlinkingLight);
-							_moduleParent.ClearAllOutputs(this, DeviceType.RangedOutput);
-							_moduleParent.ClearAllOutputs(this, DeviceType.SevenSegment);
-							_moduleParent.ClearAllOutputs(this, DeviceType.Serial);
-							_moduleParent.ClearAllOutputs(this, DeviceType.AnalogIn);
-							_moduleParent.ClearAllOutputs(this, DeviceType.AnalogOut);
-							_moduleParent.ClearAllOutputs(this, DeviceType.Led);
-							_moduleParent.ClearAllOutputs(this, DeviceType.TM1637Module);
-							_moduleParent.ClearAllOutputs(this, DeviceType.MAX7219Cascaded);
-							_moduleParent.ClearAllOutputs(this, DeviceType.MAX7219Module);
-							_moduleParent.ClearAllOutputs(this, DeviceType.MAX7219);
+							_moduleParent.ClearAllOutputs(this, DeviceType.Glare);
+							_moduleParent.ClearAllOutputs(this, DeviceType.MIP);
+							_moduleParent.ClearAllOutputs(this, DeviceType.Pedestal);
+							_moduleParent.ClearAllOutputs(this, DeviceType.Overhead);
+							_moduleParent.ClearAllOutputs(this, DeviceType.MCDU1);
+							_moduleParent.ClearAllOutputs(this, DeviceType.MCDU2);
+							_moduleParent.ClearAllOutputs(this, DeviceType.MD80MCP);
+							_moduleParent.ClearAllOutputs(this, DeviceType.ECAM);
+							_moduleParent.ClearAllOutputs(this, DeviceType.LowerPed);
+							_moduleParent.ClearAllOutputs(this, DeviceType.ATC);
+							_moduleParent.ClearAllOutputs(this, DeviceType.RMP1);
+							_moduleParent.ClearAllOutputs(this, DeviceType.RMP2);
+							_moduleParent.ClearAllOutputs(this, DeviceType.RMP3);
+							_moduleParent.ClearAllOutputs(this, DeviceType.ACP1);
+							_moduleParent.ClearAllOutputs(this, DeviceType.ACP2);
+							_moduleParent.ClearAllOutputs(this, DeviceType.ACP3);
 							// This must be stored before returning, or the next zero report would
 							// count as a new transition and clear everything again.
 							this.powerON_old = this.powerON_current;

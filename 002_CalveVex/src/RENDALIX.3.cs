@@ -151,7 +151,7 @@ namespace CalveVex
                                 // For example, 2019 becomes 19. Years outside 2000 to 2255 wrap
                                 // when cast.
                                 UTC_year = (byte)(this.UTC_YEAR.Value - 2000);
-                                _moduleParent.SetClock(this, DeviceType.DEC_860023, 0x00, UTC_second, UTC_minute, UTC_hour, UTC_day, UTC_month, UTC_year);
+                                _moduleParent.SetClock(this, DeviceType.Clock, 0x00, UTC_second, UTC_minute, UTC_hour, UTC_day, UTC_month, UTC_year);
                                 UTC_flag = false;
                             }
                             //Podręczny stabilizatora

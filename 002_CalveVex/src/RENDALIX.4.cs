@@ -12,34 +12,13 @@ namespace CalveVex
         private static Dictionary<string, int> functionIndexMap;
 
         /// <summary>
-        /// Entry point for every hardware input: maps the input name to a fixed index, then runs
-        /// the matching action against the simulation client, an FSUIPC offset, the keyboard or a
-        /// panel dimmer. Nothing at all happens, not even an FSUIPC round trip, while _working is
-        /// false.
+        /// The name-to-index table of ExecuteFunction; Load builds it, and Functions lists its names.
         /// </summary>
-        public void ExecuteFunction(string functionName, object[] parameters)
+        private static Dictionary<string, int> FunctionIndexMap()
         {
-            // These locals are shared by the axis and analog cases below, so each case overwrites
-            // them rather than declaring its own.
-            int rangeStart = 0;
-            int rangeEnd = 0;
-            int axisValue = 0;
-            double analogRatio = 0.0;
-            if (_working)
-            {
-                // The lock is taken on an interned string literal, so it is the same object
-                // process-wide. Any other code that locks on "FSUIPC" is serialized with this
-                // method, which keeps offset writes and the Process call below from interleaving.
-                lock ("FSUIPC")
-                {
-                    // A null name skips the lookup, because Dictionary.TryGetValue throws on a
-                    // null key, but it still falls through to FSUIPCConnection.Process.
-                    if (functionName != null)
-                    {
                         Dictionary<string, int> dictionary;
                         // The name-to-index table is built once, on the first call, and cached in
-                        // a static field. It is built inside the lock, so two first calls cannot
-                        // both build it.
+                        // a static field. Load makes that first call, before any input can arrive.
                         if ((dictionary = functionIndexMap) == null)
                         {
                             // The capacity equals the entry count: indices run from 0 to 831. Each
@@ -890,6 +869,35 @@ namespace CalveVex
                             // the next call.
                             functionIndexMap = dictionary;
                         }
+                        return dictionary;
+        }
+
+        /// <summary>
+        /// Entry point for every hardware input: maps the input name to a fixed index, then runs
+        /// the matching action against the simulation client, an FSUIPC offset, the keyboard or a
+        /// panel dimmer. Nothing at all happens, not even an FSUIPC round trip, while _working is
+        /// false.
+        /// </summary>
+        public void ExecuteFunction(string functionName, object[] parameters)
+        {
+            // These locals are shared by the axis and analog cases below, so each case overwrites
+            // them rather than declaring its own.
+            int rangeStart = 0;
+            int rangeEnd = 0;
+            int axisValue = 0;
+            double analogRatio = 0.0;
+            if (_working)
+            {
+                // The lock is taken on an interned string literal, so it is the same object
+                // process-wide. Any other code that locks on "FSUIPC" is serialized with this
+                // method, which keeps offset writes and the Process call below from interleaving.
+                lock ("FSUIPC")
+                {
+                    // A null name skips the lookup, because Dictionary.TryGetValue throws on a
+                    // null key, but it still falls through to FSUIPCConnection.Process.
+                    if (functionName != null)
+                    {
+                        Dictionary<string, int> dictionary = FunctionIndexMap();
                         int functionIndex;
                         // Names not in the table are ignored without error. The FSUIPC Process
                         // call below still runs.
@@ -3428,14 +3436,14 @@ namespace CalveVex
                                         if (fcu_dimmer_old < 15)
                                         {
                                             fcu_dimmer_current = (byte)(fcu_dimmer_old + 1);
-                                            _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Device_19PnlLed, fcu_dimmer_current);
+                                            _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Glare, fcu_dimmer_current);
                                             fcu_dimmer_old = fcu_dimmer_current;
                                         }
                                     }
                                     else if (fcu_dimmer_old > 0)
                                     {
                                         fcu_dimmer_current = (byte)(fcu_dimmer_old - 1);
-                                        _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Device_19PnlLed, fcu_dimmer_current);
+                                        _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Glare, fcu_dimmer_current);
                                         fcu_dimmer_old = fcu_dimmer_current;
                                     }
                                     break;
@@ -3446,14 +3454,14 @@ namespace CalveVex
                                         if (ovhd_dimmer_old < 15)
                                         {
                                             ovhd_dimmer_current = (byte)(ovhd_dimmer_old + 1);
-                                            _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Device_21OvLed, ovhd_dimmer_current);
+                                            _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Overhead, ovhd_dimmer_current);
                                             ovhd_dimmer_old = ovhd_dimmer_current;
                                         }
                                     }
                                     else if (ovhd_dimmer_old > 0)
                                     {
                                         ovhd_dimmer_current = (byte)(ovhd_dimmer_old - 1);
-                                        _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Device_21OvLed, ovhd_dimmer_current);
+                                        _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Overhead, ovhd_dimmer_current);
                                         ovhd_dimmer_old = ovhd_dimmer_current;
                                     }
                                     break;
@@ -3464,14 +3472,14 @@ namespace CalveVex
                                         if (pedestal_dimmer_old < 15)
                                         {
                                             pedestal_dimmer_current = (byte)(pedestal_dimmer_old + 1);
-                                            _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Device_02PedLed, pedestal_dimmer_current);
+                                            _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Pedestal, pedestal_dimmer_current);
                                             pedestal_dimmer_old = pedestal_dimmer_current;
                                         }
                                     }
                                     else if (pedestal_dimmer_old > 0)
                                     {
                                         pedestal_dimmer_current = (byte)(pedestal_dimmer_old - 1);
-                                        _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Device_02PedLed, pedestal_dimmer_current);
+                                        _moduleParent.SetDisplaysBrightness(this, SeldaVia.IO.DeviceType.Pedestal, pedestal_dimmer_current);
                                         pedestal_dimmer_old = pedestal_dimmer_current;
                                     }
                                     break;

@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using SeldaVia.Framework;
 using FSUIPC;
-using Buford;
 using System.IO.Ports;
 using NORLERIO.Client;
 using System.Timers;
