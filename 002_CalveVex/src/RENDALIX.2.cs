@@ -2428,7 +2428,7 @@ namespace CalveVex
 						}
 						else
 						{
-							_moduleParent.FireEvent(this, EventType.OffEvent, EVENT_FUELXFEED_OPEN_OFF, null);
+							_moduleParent.FireEvent(this, EventType.OffEvent, EVENT_FUELXFEED_OPEN_ON, null);
 						}
 						break;
 					case JH_LEDs.LED_LTK1_FAULT:

@@ -30,15 +30,11 @@ namespace CalveVex
         public Offset<byte> ABRK = new Offset<byte>(0x0BC8);
 
         /// <summary>
-        /// Offset&lt;long&gt; transfers eight bytes starting at this address. Narrowing the type
-        /// also shrinks the block that is read or written.
+        /// Offset&lt;long&gt; transfers eight bytes starting at this address: the simulator's
+        /// control word at 0x3110 and its parameter at 0x3114. Narrowing the type also shrinks
+        /// the block that is read or written.
         /// </summary>
-        public Offset<long> FSUIPCControll = new Offset<long>(0x0BD0);
-        /// <summary>
-        /// This is also eight bytes wide. It must not overlap any other offset declared here, or
-        /// one write would clobber the other.
-        /// </summary>
-        public Offset<long> Controls_parameter = new Offset<long>(0x3110);
+        public Offset<long> FSUIPCControll = new Offset<long>(0x3110);
 
         #endregion
 
