@@ -295,6 +295,9 @@ namespace NORLERIO.Client
                     // An error after Disconnect cleared _work is expected from the closed stream
                     // and is not reported.
                     if (_work) OnClientError(e);
+                    // Without KeepConnecting a failed connect or a dropped link ends the worker;
+                    // the next Connect starts it again.
+                    if (!KeepConnecting) _work = false;
                 }
                 finally 
                 { 
