@@ -93,7 +93,9 @@ public static unsafe class MPUSBAPI
 			byte[] packet = new byte[dwLen];
 			for (int i = 0; i < dwLen; i++)
 				packet[i] = ((byte*)pData)[i];
-			File.AppendAllText(Path.Combine(board.Folder, "written.log"), BitConverter.ToString(packet).Replace('-', ' ') + "\n");
+			using (var log = new FileStream(Path.Combine(board.Folder, "written.log"), FileMode.Append, FileAccess.Write, FileShare.ReadWrite))
+			using (var writer = new StreamWriter(log))
+				writer.Write(BitConverter.ToString(packet).Replace('-', ' ') + "\n");
 			byte[] reply = Path.GetFileName(board.Folder) == BOOTLOADER ? Bootloader(board, packet) : Answer(board, packet);
 			if (reply != null)
 				board.Replies.Enqueue(reply);
@@ -156,7 +158,10 @@ public static unsafe class MPUSBAPI
 		string file = Path.Combine(folder, "inputs");
 		if (!File.Exists(file))
 			return inputs;
-		foreach (string line in File.ReadAllLines(file))
+		string text;
+		using (var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete)))
+			text = reader.ReadToEnd();
+		foreach (string line in text.Split('\n'))
 		{
 			string[] parts = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
 			if (parts.Length >= 2)

@@ -82,7 +82,10 @@ namespace SeldaVia.Tests
 		public static bool Written(string board, string packet)
 		{
 			string log = Path.Combine(board, "written.log");
-			return File.Exists(log) && File.ReadAllLines(log).Contains(packet);
+			if (!File.Exists(log))
+				return false;
+			using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+				return reader.ReadToEnd().Split('\n').Contains(packet);
 		}
 
 		public void Dispose()
