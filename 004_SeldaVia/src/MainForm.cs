@@ -350,9 +350,9 @@ namespace SeldaVia
 				runningProfile.Load( );
 
 				// initialize communication with FSUIPC
+				// Only the start-up run skips the check; later runs make it.
 				if ( !autoStart )
 				{
-                    autoStart = false;
 					Fsuipc fsuipc = new Fsuipc( );
 					int error = 0;
 					// FSUIPC is opened only to prove the link, then released. The exception text
@@ -363,6 +363,7 @@ namespace SeldaVia
 					// release FSUIPC
 					fsuipc.FSUIPC_Close( );
 				}
+				autoStart = false;
 
 				// init profile
 				runningProfile.Init( this, modules, configuration );
