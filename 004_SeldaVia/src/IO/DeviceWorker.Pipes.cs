@@ -35,33 +35,33 @@ namespace SeldaVia.IO
     }
 
     /// <summary>
-    /// Opens the board's read and write pipes on the first instance that gives both.
+    /// Opens the read and write pipes of the index-th board with this vid/pid, counting only the
+    /// instances that give both; Opened stays false when there is none.
     /// </summary>
-    private unsafe bool OpenPipes()
+    internal static unsafe PIPES OpenPipes(string vidpid, int index)
     {
-      if (MPUSBAPI._MPUSBGetDeviceCount(Device.VIDPID) == 0)
-        return false;
+      var pipes = new PIPES();
+      if (MPUSBAPI._MPUSBGetDeviceCount(vidpid) == 0)
+        return pipes;
       for (uint i = 0; i < MPUSBAPI.MAX_NUM_MPUSB_DEV; i++)
       {
-        void* pipeIn = MPUSBAPI._MPUSBOpen(i, Device.VIDPID, "\\MCHP_EP1", MPUSBAPI.MP_READ, 0);
+        void* pipeIn = MPUSBAPI._MPUSBOpen(i, vidpid, "\\MCHP_EP1", MPUSBAPI.MP_READ, 0);
         if (pipeIn == null || (int)pipeIn == MPUSBAPI.INVALID_HANDLE_VALUE)
           continue;
-        void* pipeOut = MPUSBAPI._MPUSBOpen(i, Device.VIDPID, "\\MCHP_EP1", MPUSBAPI.MP_WRITE, 0);
-        if (pipeOut == null || (int)pipeOut == MPUSBAPI.INVALID_HANDLE_VALUE)
+        void* pipeOut = MPUSBAPI._MPUSBOpen(i, vidpid, "\\MCHP_EP1", MPUSBAPI.MP_WRITE, 0);
+        bool opened = pipeOut != null && (int)pipeOut != MPUSBAPI.INVALID_HANDLE_VALUE;
+        if (opened && index-- == 0)
         {
-          ClosePipe(pipeIn);
-          continue;
+          pipes.PipeIn = pipeIn;
+          pipes.PipeOut = pipeOut;
+          pipes.Opened = true;
+          break;
         }
-        lock (_transfer)
-        {
-          _pipes.PipeIn = pipeIn;
-          _pipes.PipeOut = pipeOut;
-          _pipes.Opened = true;
-          _connected = true;
-        }
-        return true;
+        MPUSBAPI._MPUSBClose(pipeIn);
+        if (opened)
+          MPUSBAPI._MPUSBClose(pipeOut);
       }
-      return false;
+      return pipes;
     }
 
     private unsafe void ClosePipes()
@@ -120,7 +120,8 @@ namespace SeldaVia.IO
         {
           if (!_connected)
           {
-            if (!OpenPipes())
+            PIPES pipes = OpenPipes(Device.VIDPID, 0);
+            if (!pipes.Opened)
             {
               if (reported != false)
                 OnDeviceChangeStateEvent(new DeviceChangeStateEventArgs(Device, false));
@@ -129,6 +130,11 @@ namespace SeldaVia.IO
                 return;
               Thread.Sleep(1000);
               continue;
+            }
+            lock (_transfer)
+            {
+              _pipes = pipes;
+              _connected = true;
             }
             for (int i = 0; i < chips.Length; i++)
               last[i] = Device.IsADCChip(chips[i]) ? -1 : 0;

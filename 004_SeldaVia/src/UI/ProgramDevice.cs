@@ -55,7 +55,7 @@ namespace SeldaVia.UI
         /// </summary>
         private unsafe void worker_DoWork(object sender, DoWorkEventArgs e)
         {
-            DeviceWorker.PIPES pipes = OpenPipes((int)e.Argument);
+            DeviceWorker.PIPES pipes = DeviceWorker.OpenPipes(BOOT_VIDPID, (int)e.Argument);
             if (!pipes.Opened)
                 throw new Exception("Cannot open the board.");
             try
@@ -83,32 +83,6 @@ namespace SeldaVia.UI
                 return;
             worker.ReportProgress(percent, "Writing " + part + "...");
             write(pipes, memory);
-        }
-
-        /// <summary>
-        /// Opens the index-th bootloader board, counting only the instances whose read and write
-        /// pipes both open, as GetBootDeviceList numbers them.
-        /// </summary>
-        private static unsafe DeviceWorker.PIPES OpenPipes(int index)
-        {
-            var pipes = new DeviceWorker.PIPES();
-            for (uint i = 0; i < MPUSBAPI.MAX_NUM_MPUSB_DEV; i++)
-            {
-                void* pipeIn = MPUSBAPI._MPUSBOpen(i, BOOT_VIDPID, "\\MCHP_EP1", MPUSBAPI.MP_READ, 0);
-                if (pipeIn == null || (int)pipeIn == MPUSBAPI.INVALID_HANDLE_VALUE)
-                    continue;
-                void* pipeOut = MPUSBAPI._MPUSBOpen(i, BOOT_VIDPID, "\\MCHP_EP1", MPUSBAPI.MP_WRITE, 0);
-                if (pipeOut != null && (int)pipeOut != MPUSBAPI.INVALID_HANDLE_VALUE && index-- == 0)
-                {
-                    pipes.PipeIn = pipeIn;
-                    pipes.PipeOut = pipeOut;
-                    pipes.Opened = true;
-                    break;
-                }
-                MPUSBAPI._MPUSBClose(pipeIn);
-                MPUSBAPI._MPUSBClose(pipeOut);
-            }
-            return pipes;
         }
 
         private void worker_ProgressChanged(object sender, ProgressChangedEventArgs e)
