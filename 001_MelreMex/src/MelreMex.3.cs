@@ -18,12 +18,12 @@ namespace MelreMex
             {
                 try
                 {
-                    if (_thread.ThreadState == ThreadState.Running)
+                    if (_thread.IsAlive)
                     {
                         // Gives the thread up to 500 ms to finish; only a thread still running
                         // after that is aborted.
                         _thread.Join(500);
-                        if (_thread.ThreadState == ThreadState.Running)
+                        if (_thread.IsAlive)
                             _thread.Abort();
                     }
                 }
