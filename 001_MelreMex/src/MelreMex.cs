@@ -1255,12 +1255,12 @@ namespace MelreMex
         #region "variables"
 
         /// <summary>
-        /// These three gear offsets read the same simulator address, so all three always hold the
-        /// same value.
+        /// These three gear offsets read the nose, left and right gear positions from their own
+        /// simulator addresses.
         /// </summary>
-        public FSUIPC.Offset<Int32> Gear_NOSE = new FSUIPC.Offset<Int32>(0x088C);
-        public FSUIPC.Offset<Int32> Gear_LEFT = new FSUIPC.Offset<Int32>(0x088C);
-        public FSUIPC.Offset<Int32> Gear_RIGHT = new FSUIPC.Offset<Int32>(0x088C);
+        public FSUIPC.Offset<Int32> Gear_NOSE = new FSUIPC.Offset<Int32>(0x0BEC);
+        public FSUIPC.Offset<Int32> Gear_LEFT = new FSUIPC.Offset<Int32>(0x0BF4);
+        public FSUIPC.Offset<Int32> Gear_RIGHT = new FSUIPC.Offset<Int32>(0x0BF0);
 
         /// <summary>
         /// FSUIPCControll and its parameter at 0x3010 are written as a pair. The parameter should
