@@ -2981,10 +2981,10 @@ namespace CalveVex
                                     _client.SendSwitch(JH_Switches.SW_CARGO_SMK_DISCH1, JH_SwitchControl.SW_DN);
                                     break;
                                 case 621:
-                                    _client.SendSwitch(JH_Switches.SW_CARGO_SMK_DISCH1, JH_SwitchControl.SW_UP);
+                                    _client.SendSwitch(JH_Switches.SW_CARGO_SMK_DISCH2, JH_SwitchControl.SW_UP);
                                     break;
                                 case 622:
-                                    _client.SendSwitch(JH_Switches.SW_CARGO_SMK_DISCH1, JH_SwitchControl.SW_DN);
+                                    _client.SendSwitch(JH_Switches.SW_CARGO_SMK_DISCH2, JH_SwitchControl.SW_DN);
                                     break;
                                 case 623:
                                     _client.SendSwitch(JH_Switches.SW_BLOWER, JH_SwitchControl.SW_UP);
@@ -3589,7 +3589,7 @@ namespace CalveVex
                                     _client.SendSwitch(JH_Switches.SW_STBY_ISIS_QNH_DEC, JH_SwitchControl.SW_DN);
                                     break;
                                 case 802:
-                                    _client.SendSwitch(JH_Switches.SW_STBY_ISIS_QNH_DEC, JH_SwitchControl.SW_DN);
+                                    _client.SendSwitch(JH_Switches.SW_STBY_ISIS_QNH_PUSH, JH_SwitchControl.SW_DN);
                                     break;
                                 case 803:
                                     _client.SendSwitch(JH_Switches.SW_STBY_DDRMI_VOR1, JH_SwitchControl.SW_DN);

@@ -822,6 +822,8 @@ namespace NORLERIO.Client
         SW_XPDR_STBY = 532,
         SW_YELLELECpump = 533,
         SW_YELLpump = 534,
+        SW_CARGO_SMK_DISCH2 = 535,
+        SW_STBY_ISIS_QNH_PUSH = 536,
     }
 
     /// <summary>
