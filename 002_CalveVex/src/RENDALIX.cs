@@ -1873,7 +1873,7 @@ namespace CalveVex
         /// The year sits at a lower address than day and month. Only one byte is read, so values
         /// are limited to 0..255.
         /// </summary>
-        public Offset<Byte> UTC_YEAR = new Offset<Byte>(0x023f);
+        public Offset<Byte> UTC_YEAR = new Offset<Byte>(0x0240);
 
         /// <summary>
         /// These are local copies of the UTC offsets, each held in a byte like its source.
