@@ -1682,7 +1682,7 @@ namespace SeldaVia.IO
                     }
                     else throw new Exception("Cannot write/read data to/from device.");
 
-                    for (int i = 0x05; i < ByteCount; i++)
+                    for (int i = 0x05; i < 0x05 + ByteCount; i++)
                     {
                         if (SendStream[i] != ReceiveStream[i])
                             throw new Exception("Data transmision error.");
@@ -1753,7 +1753,7 @@ namespace SeldaVia.IO
                 }
                 else throw new Exception("Cannot write/read data to/from device.");
 
-                for (int i = 0x05; i < ByteCount; i++)
+                for (int i = 0x05; i < 0x05 + ByteCount; i++)
                 {
                     if (SendStream[i] != ReceiveStream[i])
                         throw new Exception("Data transmision error.");
@@ -1850,7 +1850,7 @@ namespace SeldaVia.IO
                     }
                     else throw new Exception("Cannot write/read data to/from device.");
 
-                    for (int i = 0x05; i < ByteCount; i++)
+                    for (int i = 0x05; i < 0x05 + ByteCount; i++)
                     {
                         if (SendStream[i] != ReceiveStream[i])
                             throw new Exception("Data transmision error.");
@@ -1931,7 +1931,7 @@ namespace SeldaVia.IO
                     }
                     else throw new Exception("Cannot write/read data to/from device.");
 
-                    for (int i = 0x05; i < ByteCount; i++)
+                    for (int i = 0x05; i < 0x05 + ByteCount; i++)
                     {
                         if (SendStream[i] != ReceiveStream[i])
                             throw new Exception("Data transmision error.");
