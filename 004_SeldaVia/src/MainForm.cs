@@ -187,7 +187,7 @@ namespace SeldaVia
 			// Clear also drops the placeholder string added by the designer. Afterwards the list
 			// holds only Profile objects, which the "as Profile" casts rely on.
 			listBox1.Items.Clear( );
-			Directory.CreateDirectory( "profiles" );
+			Directory.CreateDirectory( ApplicationPath + "\\profiles" );
 			foreach ( string file in Directory.GetFiles( ApplicationPath
 				+ "\\profiles", "*.xml" ) )
 			{
@@ -558,6 +558,7 @@ namespace SeldaVia
                             }
                         }
                     }
+                    fsuipc.FSUIPC_Close();
                 }
             }
             if(AppSettings.Instance.RENDALIX)
@@ -578,7 +579,7 @@ namespace SeldaVia
                     }
                     catch
                     {
-                        throw new Exception("No connection to JL FMGS.");
+                        this.aircraft_Status.ToolTipText = "No connection to JL FMGS.";
                     }
               
                if(!_client.IsConnected)
