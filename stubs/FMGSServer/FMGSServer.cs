@@ -5,8 +5,8 @@
 // decoded with the NORLERIO JH_* names ("SWITCH SW_FCU_AP1 SW_DN", "DATA DATA_CKPT_TEMP 22",
 // "ANALOG 60 512 0 1023" for axis, value, min, max). Lines typed on its standard input are sent
 // to every client: "LED <JH_LEDs or JH_Data name> <state>" and "TEXT <JH_Text name> <text>".
-// Every field is a little-endian Int32. The client reads a text's characters into a string in
-// reverse order, so they are sent last character first.
+// Every field is a little-endian Int32; a text's characters are packed four to a field, the first
+// in the low byte.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -45,7 +45,6 @@ static class FMGSServer
 			else if (words.Length == 3 && words[0] == "TEXT" && Enum.TryParse(words[1], out text))
 			{
 				char[] chars = words[2].ToCharArray();
-				Array.Reverse(chars);
 				var packet = new List<int> { PACKET_HEADER_TEXT, 2 + (chars.Length + 3) / 4, (int)text, chars.Length };
 				for (int i = 0; i < chars.Length; i++)
 				{

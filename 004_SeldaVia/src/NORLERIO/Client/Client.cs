@@ -275,10 +275,10 @@ namespace NORLERIO.Client
                                                         uint cur = (uint)textPackets[i];
                                                         for (int j = 0; j < 4; j++) { 
                                                         if (size-- <= 0) break;
-                                                        // Each byte is put in front of the text built so
-                                                        // far, so the resulting string is in reverse of wire
+                                                        // Each byte is appended to the text built so
+                                                        // far, so the resulting string is in wire
                                                         // order.
-                                                        text = (char)((cur >> (8 * j)) & 0xFF)+text;
+                                                        text = text + (char)((cur >> (8 * j)) & 0xFF);
                                                         }
                                                     }
                                                 }
