@@ -250,6 +250,7 @@ namespace SeldaVia.Profiler
 		}
 
 		public void Write(string text) {
+			_lastText = text;
 			if (string.IsNullOrEmpty(text)) {
 				text = "";
 			}
