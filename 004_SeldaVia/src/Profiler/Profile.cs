@@ -232,6 +232,7 @@ namespace SeldaVia.Profiler
 				serrvosList.Add(servo);
 			}
 			SERVOs = serrvosList.ToArray();
+			Loaded = true;
 		}
 
 		public Switch[] Switches { get; set; }
