@@ -266,10 +266,10 @@ namespace DorteVo
                 {
                     // Waits at most 500 ms for the worker to finish, and aborts it only if it is
                     // still running after that.
-                    if (_thread.ThreadState == ThreadState.Running)
+                    if (_thread.IsAlive)
                     {
                         _thread.Join(500);
-                        if (_thread.ThreadState == ThreadState.Running)
+                        if (_thread.IsAlive)
                         {
                             _thread.Abort();
                         }
