@@ -243,12 +243,12 @@ namespace CalveVex
             {
                 try
                 {
-                    if (_thread.ThreadState == System.Threading.ThreadState.Running)
+                    if (_thread.IsAlive)
                     {
                         // The thread gets up to 500 ms to leave the loop on its own before it is
                         // aborted.
                         _thread.Join(500);
-                        if (_thread.ThreadState == System.Threading.ThreadState.Running)
+                        if (_thread.IsAlive)
                             _thread.Abort();
                     }
                 }

@@ -140,15 +140,15 @@ namespace PMAirbus
             {
                 try
                 {
-                    // Only a thread in the Running state is joined; a thread blocked in a wait is
-                    // not in that state and is left alone before the reference is dropped.
-                    if (_thread.ThreadState == System.Threading.ThreadState.Running)
+                    // A live thread, running or blocked in a wait, is joined before the reference
+                    // is dropped.
+                    if (_thread.IsAlive)
                     {
                         _thread.Join(500);
                         // Abort is the fallback if the worker is still running after the 500 ms
                         // grace period; any exception here is swallowed so shutdown continues to
                         // close FSUIPC and save the dimmers.
-                        if (_thread.ThreadState == System.Threading.ThreadState.Running) _thread.Abort();
+                        if (_thread.IsAlive) _thread.Abort();
                     }
                 }
                 catch
