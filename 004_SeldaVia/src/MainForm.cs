@@ -215,9 +215,9 @@ namespace SeldaVia
 		void LoadModules( )
 		{
 			List<IModule> moduleList = new List<IModule>( );
-			Directory.CreateDirectory( "modules" );
+			Directory.CreateDirectory( ApplicationPath + "\\modules" );
 
-			foreach ( string file in Directory.GetFiles( "modules", "*.dll" ) )
+			foreach ( string file in Directory.GetFiles( ApplicationPath + "\\modules", "*.dll" ) )
 			{
 				// The name is lower-cased before the lookup, so "X.DLL" and "x.dll" hit the same
 				// entry.
