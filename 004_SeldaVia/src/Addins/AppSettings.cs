@@ -1035,11 +1035,10 @@ namespace SeldaVia.Addins
         /// </summary>
         public void Save()
         {
-            // The file name is relative, so it resolves against the process's current directory,
-            // not necessarily the executable's folder. It has to stay the same as the name used in
-            // Instance, or saved values will not be read back.
+            // The file lies in the executable's folder, whatever the current directory. It has to
+            // stay the same as the name used in Instance, or saved values will not be read back.
             var fileMap = new ExeConfigurationFileMap();
-            fileMap.ExeConfigFilename = "Settings.config";
+            fileMap.ExeConfigFilename = MainForm.ApplicationPath + "Settings.config";
 
             // ConfigurationUserLevel.None means the mapped file itself is used, with no per-user
             // roaming or local file layered on top.
@@ -1242,7 +1241,7 @@ namespace SeldaVia.Addins
                     var fileMap = new ExeConfigurationFileMap();
                     // Must match the file name used in Save so that what is saved is what gets
                     // loaded.
-                    fileMap.ExeConfigFilename = "Settings.config";
+                    fileMap.ExeConfigFilename = MainForm.ApplicationPath + "Settings.config";
 
                     var cfg = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None);
                     // The cast succeeds only when the file's section declaration points at this
