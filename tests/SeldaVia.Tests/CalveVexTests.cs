@@ -24,6 +24,9 @@ namespace SeldaVia.Tests
         <functionOn module=""FSX CalveVex"" name=""[LOWER PEDESTAL] RUDDER TRIM LEFT ON"" />
         <functionOff module=""FSX CalveVex"" name=""[LOWER PEDESTAL] RUDDER TRIM LEFT OFF"" />
       </switch>
+      <switch name=""AFT DISCH"" group=""OVHD"" device=""Glare"" address=""54"" index=""2"" pushbutton=""False"">
+        <functionOn module=""FSX CalveVex"" name=""[OVHD][CARGO SMOKE] AFT DISCH UP"" />
+      </switch>
     </switches>
   </inputs>
 </profile>";
@@ -67,12 +70,16 @@ namespace SeldaVia.Tests
 						// The rudder trim control goes to the simulator's control word.
 						Assert.True(StandIns.WaitFor(() => BitConverter.ToInt32(StandIns.Peek(0x3110, 4), 0) == 66278));
 						File.WriteAllText(Path.Combine(board, "inputs"), "65 0x0000\n");
+						File.WriteAllText(Path.Combine(board, "inputs"), "65 0x0004\n");
+						Assert.True(wasPrinted("SWITCH SW_CARGO_SMK_DISCH2 SW_UP"));
 
 						server.StandardInput.WriteLine("LED POWER_ON 1");
 						server.StandardInput.WriteLine("LED LED_FCU_AP1 1");
 						server.StandardInput.WriteLine("LED LED_XFEED_OPEN 1");
 						Assert.True(running.WaitForEvent("[FCU] AP1 LED ON"));
 						Assert.True(running.WaitForEvent("[OVHD] - FUEL XFEED [OPEN] ON"));
+						server.StandardInput.WriteLine("TEXT TEXT_RMP1_ACTIVE 118.050");
+						Assert.True(running.WaitForEvent("[PEDESTAL RMP1] Display RMP1 ACTIVE=118.050"));
 					}
 				}
 				finally

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -37,6 +38,31 @@ namespace SeldaVia.Tests
 				{
 					Directory.Delete("profiles", true);
 					Directory.Delete("modules", true);
+				}
+			}
+		}
+
+		[Fact]
+		public void MainWindowStartedFromAnotherFolderUsesItsOwnFolders()
+		{
+			using (var standIns = new StandIns())
+			{
+				string own = AppDomain.CurrentDomain.BaseDirectory;
+				Directory.CreateDirectory(Path.Combine(own, "modules"));
+				File.Copy(Path.Combine(RunningProfile.ModulesFolder, "DorteVo.dll"), Path.Combine(own, "modules", "DorteVo.dll"), true);
+				Environment.CurrentDirectory = standIns.Root;
+				try
+				{
+					using (var form = new MainForm())
+					{
+						Assert.True(Directory.Exists(Path.Combine(own, "profiles")));
+						Assert.Contains((IModule[])Field(form, "modules"), m => m.Name == "FSX DorteVo");
+					}
+				}
+				finally
+				{
+					Directory.Delete(Path.Combine(own, "profiles"), true);
+					Directory.Delete(Path.Combine(own, "modules"), true);
 				}
 			}
 		}

@@ -17,6 +17,13 @@ namespace SeldaVia.Tests
     </switches>
   </inputs>
   <outputs>
+    <outputs>
+      <outputsGroup name=""Left gear down"" group=""MIP"">
+        <eventOn module=""AST Airbus"" name=""[MIP] LANDING GEAR LEFT DOWN LED ON"" />
+        <eventOff module=""AST Airbus"" name=""[MIP] LANDING GEAR LEFT DOWN LED OFF"" />
+        <output device=""Glare"" address=""55"" index=""5"" />
+      </outputsGroup>
+    </outputs>
     <displays>
       <displaysGroup name=""HDG window"" group=""FCU"">
         <event module=""AST Airbus"" name=""[FCU] Display_HDG"" />
@@ -44,6 +51,9 @@ namespace SeldaVia.Tests
 					running.Modules[0].ExecuteFunction("[FCU] HDG", new object[] { true, true });
 					Assert.Equal(91, BitConverter.ToInt16(StandIns.Peek(0x07F0, 2), 0));
 					Assert.True(running.WaitForEvent("[FCU] Display_HDG=091"));
+					// 16383 at the left gear's own address: the left gear is down.
+					StandIns.Poke(0x0BF4, 0xFF, 0x3F);
+					Assert.True(running.WaitForEvent("[MIP] LANDING GEAR LEFT DOWN LED ON"));
 					Assert.Null(running.Error);
 				}
 			}
