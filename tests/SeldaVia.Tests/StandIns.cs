@@ -128,7 +128,7 @@ namespace SeldaVia.Tests
 			{
 				var net48 = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'));
 				string root = net48.Parent.Parent.Parent.Parent.Parent.FullName;
-				return Path.Combine(root, "004_SeldaVia", "bin", net48.Parent.Name, "net48", "modules");
+				return Path.Combine(root, "SeldaVia", "bin", net48.Parent.Name, "net48", "modules");
 			}
 		}
 
