@@ -142,11 +142,11 @@ namespace CalveVex
                             //Data i Czas z Symulatora
                             if (UTC_flag)
                             {
-                                UTC_second = (byte)this.UTC_SECOND.Value;
-                                UTC_minute = (byte)this.UTC_MINUTE.Value;
-                                UTC_hour = (byte)this.UTC_HOUR.Value;
-                                UTC_day = (byte)this.UTC_DAY.Value;
-                                UTC_month = (byte)this.UTC_MONTH.Value;
+                                UTC_second = this.UTC_SECOND.Value;
+                                UTC_minute = this.UTC_MINUTE.Value;
+                                UTC_hour = this.UTC_HOUR.Value;
+                                UTC_day = this.UTC_DAY.Value;
+                                UTC_month = this.UTC_MONTH.Value;
                                 // The year is sent as an offset from 2000 so it fits in a byte.
                                 // For example, 2019 becomes 19. Years outside 2000 to 2255 wrap
                                 // when cast.

@@ -577,7 +577,7 @@ namespace DorteVo
                             // Maps the lever input so that 1 gives 0 and 0.5 gives 16384. With an
                             // input of 0 the result is 32768, which the unchecked short cast turns
                             // into -32768.
-                            ENG1_LEVER_POSITION.Value = (short)((double)32768 * (1 - Convert.ToDouble(parameters[3])));
+                            ENG1_LEVER_POSITION.Value = (short)(32768 * (1 - Convert.ToDouble(parameters[3])));
                             break;
                         case (FUNCTION_TQE1_REVIDLE):
                             {
@@ -601,7 +601,7 @@ namespace DorteVo
                             // Scales the input into the forward range. An input of 1 gives
                             // 32768*0.85 = 27852.8, which truncates to 27852, just below the fixed
                             // CLB detent of 27850 plus 2.
-                            ENG1_LEVER_POSITION.Value = (short)((double)32768 * Convert.ToDouble(parameters[3]) * 0.85);
+                            ENG1_LEVER_POSITION.Value = (short)(32768 * Convert.ToDouble(parameters[3]) * 0.85);
                             break;
                         case (FUNCTION_TQE1_CLB):
                             // Fixed detent positions, which rise in the order idle 983, CLB, MCT,
@@ -617,7 +617,7 @@ namespace DorteVo
                         case (FUNCTION_TQE2_REVERSE):
                             break;
                         case (FUNCTION_TQE2_REVERSE_VALUE):
-                            ENG2_LEVER_POSITION.Value = (short)((double)32768 * (1 - Convert.ToDouble(parameters[3])));
+                            ENG2_LEVER_POSITION.Value = (short)(32768 * (1 - Convert.ToDouble(parameters[3])));
                             break;
                         case (FUNCTION_TQE2_REVIDLE):
                             {
@@ -634,7 +634,7 @@ namespace DorteVo
                             }
                             break;
                         case (FUNCTION_TQE2_IDLE_VALUE):
-                            ENG2_LEVER_POSITION.Value = (short)((double)32768 * Convert.ToDouble(parameters[3]) * 0.85);
+                            ENG2_LEVER_POSITION.Value = (short)(32768 * Convert.ToDouble(parameters[3]) * 0.85);
                             break;
                         case (FUNCTION_TQE2_CLB):
                             ENG2_LEVER_POSITION.Value = 27850;

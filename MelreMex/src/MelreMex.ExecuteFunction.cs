@@ -2188,11 +2188,11 @@ namespace MelreMex
 
                         case FUNCTION_PARK_BRK_ON:
                             // 32767 sets the parking brake fully on and 0 releases it.
-                            PARKING_BRK.Value = (short)32767;
+                            PARKING_BRK.Value = 32767;
                             break;
 
                         case FUNCTION_PARK_BRK_OFF:
-                            PARKING_BRK.Value = (short)0;
+                            PARKING_BRK.Value = 0;
                             break;
 
                         // One trim control is sent at once. The timer, with rudder_trim_direction
