@@ -223,15 +223,15 @@ namespace SeldaVia.Profiler
 			}
 			LCDs = lcdsList.ToArray();
 
-			List<SERVO> serrvosList = new List<SERVO>();
+			List<SERVO> servosList = new List<SERVO>();
 			nodesList = xmlDocument.SelectNodes("/profile/outputs/servos/servo");
 			foreach (XmlNode node in nodesList)
 			{
 				SERVO servo = SERVO.Load(node);
 				if (servo == null) continue;
-				serrvosList.Add(servo);
+				servosList.Add(servo);
 			}
-			SERVOs = serrvosList.ToArray();
+			SERVOs = servosList.ToArray();
 			Loaded = true;
 		}
 
