@@ -1215,15 +1215,14 @@ namespace SeldaVia.IO
         // Device Protocol specific
         public Boolean StepperMotor { get; private set; }
         /// <summary>
-        /// This always returns a new one-element array holding 0x36 (54), the same value as
-        /// DEFAULT_READ_DEVICE_ADDRESS.
+        /// This always returns a new one-element array holding DEFAULT_READ_DEVICE_ADDRESS.
         /// </summary>
         public Int32[] DeviceInputAddresses 
         {
             get
             {
                 var addresses = new List<Int32>();
-                addresses.Add(0x36);
+                addresses.Add(DEFAULT_READ_DEVICE_ADDRESS);
 
                 return addresses.ToArray();
             }
@@ -1294,15 +1293,14 @@ namespace SeldaVia.IO
         }
 
         /// <summary>
-        /// This always returns a new one-element array holding 0x37 (55), the same value as
-        /// DEFAULT_WRITE_DEVICE_ADDRESS.
+        /// This always returns a new one-element array holding DEFAULT_WRITE_DEVICE_ADDRESS.
         /// </summary>
         public Int32[] DeviceOutputAddresses
         {
             get
             {
                 var addresses = new List<Int32>();
-                addresses.Add(0x37);
+                addresses.Add(DEFAULT_WRITE_DEVICE_ADDRESS);
 
                 return addresses.ToArray();
             }

@@ -520,7 +520,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox1.Checked;
 
             for (int nOut = 0; nOut < 16; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
@@ -528,7 +528,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox2.Checked;
 
             for (int nOut = 16; nOut < 32; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox3_CheckedChanged(object sender, EventArgs e)
@@ -536,7 +536,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox3.Checked;
 
             for (int nOut = 32; nOut < 48; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox4_CheckedChanged(object sender, EventArgs e)
@@ -544,7 +544,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox4.Checked;
 
             for (int nOut = 48; nOut < 64; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox5_CheckedChanged(object sender, EventArgs e)
@@ -552,7 +552,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox5.Checked;
 
             for (int nOut = 64; nOut < 80; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox6_CheckedChanged(object sender, EventArgs e)
@@ -560,7 +560,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox6.Checked;
 
             for (int nOut = 80; nOut < 96; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox7_CheckedChanged(object sender, EventArgs e)
@@ -568,7 +568,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox7.Checked;
 
             for (int nOut = 96; nOut < 112; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox8_CheckedChanged(object sender, EventArgs e)
@@ -576,7 +576,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox8.Checked;
 
             for (int nOut = 112; nOut < 128; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox16_CheckedChanged(object sender, EventArgs e)
@@ -584,7 +584,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox16.Checked;
 
             for (int nOut = 128; nOut < 144; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox15_CheckedChanged(object sender, EventArgs e)
@@ -592,7 +592,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox15.Checked;
 
             for (int nOut = 144; nOut < 160; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox14_CheckedChanged(object sender, EventArgs e)
@@ -600,7 +600,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox14.Checked;
 
             for (int nOut = 160; nOut < 176; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox13_CheckedChanged(object sender, EventArgs e)
@@ -608,7 +608,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox13.Checked;
 
             for (int nOut = 176; nOut < 192; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox12_CheckedChanged(object sender, EventArgs e)
@@ -616,7 +616,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox12.Checked;
 
             for (int nOut = 192; nOut < 208; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox11_CheckedChanged(object sender, EventArgs e)
@@ -624,7 +624,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox11.Checked;
 
             for (int nOut = 208; nOut < 224; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox10_CheckedChanged(object sender, EventArgs e)
@@ -632,7 +632,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox10.Checked;
 
             for (int nOut = 224; nOut < 240; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox9_CheckedChanged(object sender, EventArgs e)
@@ -640,7 +640,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox9.Checked;
 
             for (int nOut = 240; nOut < 256; nOut++)
-                _overheadWorker.SetOutputState(55, nOut, checkState);
+                _overheadWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         #endregion
@@ -654,7 +654,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox32.Checked;
 
             for ( int nOut = 0; nOut < 16; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox31_CheckedChanged ( object sender, EventArgs e )
@@ -662,7 +662,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox31.Checked;
 
             for ( int nOut = 16; nOut < 32; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox30_CheckedChanged ( object sender, EventArgs e )
@@ -670,7 +670,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox30.Checked;
 
             for ( int nOut = 32; nOut < 48; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox29_CheckedChanged ( object sender, EventArgs e )
@@ -678,7 +678,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox29.Checked;
 
             for ( int nOut = 48; nOut < 64; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox28_CheckedChanged ( object sender, EventArgs e )
@@ -686,7 +686,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox28.Checked;
 
             for ( int nOut = 64; nOut < 80; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox27_CheckedChanged ( object sender, EventArgs e )
@@ -694,7 +694,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox27.Checked;
 
             for ( int nOut = 80; nOut < 96; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox26_CheckedChanged ( object sender, EventArgs e )
@@ -702,7 +702,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox26.Checked;
 
             for ( int nOut = 96; nOut < 112; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox25_CheckedChanged ( object sender, EventArgs e )
@@ -710,7 +710,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox25.Checked;
 
             for ( int nOut = 112; nOut < 128; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox24_CheckedChanged ( object sender, EventArgs e )
@@ -718,7 +718,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox24.Checked;
 
             for ( int nOut = 128; nOut < 144; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox23_CheckedChanged ( object sender, EventArgs e )
@@ -726,7 +726,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox23.Checked;
 
             for ( int nOut = 144; nOut < 160; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox22_CheckedChanged ( object sender, EventArgs e )
@@ -734,7 +734,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox22.Checked;
 
             for ( int nOut = 160; nOut < 176; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox21_CheckedChanged ( object sender, EventArgs e )
@@ -742,7 +742,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox21.Checked;
 
             for ( int nOut = 176; nOut < 192; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox20_CheckedChanged ( object sender, EventArgs e )
@@ -750,7 +750,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox20.Checked;
 
             for ( int nOut = 192; nOut < 208; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox19_CheckedChanged ( object sender, EventArgs e )
@@ -758,7 +758,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox19.Checked;
 
             for ( int nOut = 208; nOut < 224; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox18_CheckedChanged ( object sender, EventArgs e )
@@ -766,7 +766,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox18.Checked;
 
             for ( int nOut = 224; nOut < 240; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void checkBox17_CheckedChanged ( object sender, EventArgs e )
@@ -774,7 +774,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox17.Checked;
 
             for ( int nOut = 240; nOut < 256; nOut++ )
-                _pedestalWorker.SetOutputState ( 55, nOut, checkState );
+                _pedestalWorker.SetOutputState ( Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState );
         }
 
         private void trackBar1_ValueChanged ( object sender, EventArgs e )
@@ -811,7 +811,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox33.Checked;
 
             for (int nOut = 0; nOut < 128; nOut++)
-                _pedestalWorker.SetOutputState(55, nOut, checkState);
+                _pedestalWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox34_CheckedChanged(object sender, EventArgs e)
@@ -819,7 +819,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox34.Checked;
 
             for (int nOut = 128; nOut < 256; nOut++)
-                _pedestalWorker.SetOutputState(55, nOut, checkState);
+                _pedestalWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         #endregion
@@ -835,7 +835,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox43.Checked;
 
             for (int nOut = 0; nOut < 16; nOut++)
-                _glareWorker.SetOutputState(55, nOut, checkState);
+                _glareWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox42_CheckedChanged(object sender, EventArgs e)
@@ -843,7 +843,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox42.Checked;
 
             for (int nOut = 16; nOut < 32; nOut++)
-                _glareWorker.SetOutputState(55, nOut, checkState);
+                _glareWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox41_CheckedChanged(object sender, EventArgs e)
@@ -851,7 +851,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox41.Checked;
 
             for (int nOut = 32; nOut < 48; nOut++)
-                _glareWorker.SetOutputState(55, nOut, checkState);
+                _glareWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox40_CheckedChanged(object sender, EventArgs e)
@@ -859,7 +859,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox40.Checked;
 
             for (int nOut = 48; nOut < 64; nOut++)
-                _glareWorker.SetOutputState(55, nOut, checkState);
+                _glareWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox39_CheckedChanged(object sender, EventArgs e)
@@ -867,7 +867,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox39.Checked;
 
             for (int nOut = 64; nOut < 80; nOut++)
-                _glareWorker.SetOutputState(55, nOut, checkState);
+                _glareWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox38_CheckedChanged(object sender, EventArgs e)
@@ -875,7 +875,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox38.Checked;
 
             for (int nOut = 80; nOut < 96; nOut++)
-                _glareWorker.SetOutputState(55, nOut, checkState);
+                _glareWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         /// <summary>
@@ -889,12 +889,12 @@ namespace SeldaVia.UI
             if (AppSettings.Instance.NewFCU == true)
             {
                 for (int nOut = 0; nOut < 96; nOut++)
-                    _glareWorker.SetOutputState(55, nOut, checkState);
+                    _glareWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
             }
             else
             {
                 for (int nOut = 0; nOut < 48; nOut++)
-                    _glareWorker.SetOutputState(55, nOut, checkState);
+                    _glareWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
             }
         }
 
@@ -937,7 +937,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox54.Checked;
 
             for (int nOut = 0; nOut < 16; nOut++)
-                _mipWorker.SetOutputState(55, nOut, checkState);
+                _mipWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox53_CheckedChanged(object sender, EventArgs e)
@@ -945,7 +945,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox53.Checked;
 
             for (int nOut = 16; nOut < 32; nOut++)
-                _mipWorker.SetOutputState(55, nOut, checkState);
+                _mipWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
         private void checkBox52_CheckedChanged(object sender, EventArgs e)
@@ -953,7 +953,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox52.Checked;
 
             for (int nOut = 32; nOut < 48; nOut++)
-                _mipWorker.SetOutputState(55, nOut, checkState);
+                _mipWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
 
 
@@ -966,7 +966,7 @@ namespace SeldaVia.UI
             bool checkState = checkBox36.Checked;
 
             for (int nOut = 0; nOut < 48; nOut++)
-                _mipWorker.SetOutputState(55, nOut, checkState);
+                _mipWorker.SetOutputState(Device.DEFAULT_WRITE_DEVICE_ADDRESS, nOut, checkState);
         }
         #endregion
 
