@@ -26,31 +26,30 @@ namespace CalveVex
                 if (_texts.TryGetValue(e.ID, out val) && val == e.Text) return;
 
                 _texts[e.ID] = e.Text;
-                var v = e.Text;
                 switch (e.ID)
                 {
                     case JH_Text.TEXT_ADIRS: /*wyświetlacze systemu ADIRS*/
                         _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_ADIRS, e.Text);
                         break;
                     case JH_Text.TEXT_RMP1_ACTIVE:
-                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP1_ACTIVE, v);
+                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP1_ACTIVE, e.Text);
                         break;
                     case JH_Text.TEXT_RMP1_STBY:
-                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP1_STBY, v);
+                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP1_STBY, e.Text);
                         break;
 
                     case JH_Text.TEXT_RMP2_ACTIVE:
-                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP2_ACTIVE, v);
+                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP2_ACTIVE, e.Text);
                         break;
                     case JH_Text.TEXT_RMP2_STBY:
-                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP2_STBY, v);
+                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP2_STBY, e.Text);
                         break;
 
                     case JH_Text.TEXT_RMP3_ACTIVE:
-                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP3_ACTIVE, v);
+                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP3_ACTIVE, e.Text);
                         break;
                     case JH_Text.TEXT_RMP3_STBY:
-                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP3_STBY, v);
+                        _moduleParent.FireEvent(this, EventType.AnalogListener, EVENT_DISPLAY_RMP3_STBY, e.Text);
                         break;
                 }
             }
