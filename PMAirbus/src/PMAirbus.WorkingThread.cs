@@ -823,11 +823,7 @@ namespace PMAirbus
                                     case EVENT_FDCS_LIGHT_OFF: // FD light off event
                                         if (fdCS_flag == true)
                                         {
-                                            // The FD lamp event tests FCU lights bit 12 directly,
-                                            // while the change was detected on dashed-display bit
-                                            // 9. A change seen on one bit fires according to the
-                                            // other bit.
-                                            if (AirbusFCULights.Value[12] == true)
+                                            if (FCU_Dashed_Display.Value[9] == true)
                                             {
                                                 if (eventName == EVENT_FDCS_LIGHT_ON) // if event name is FD light on
                                                 {

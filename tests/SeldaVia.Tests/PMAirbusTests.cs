@@ -23,6 +23,11 @@ namespace SeldaVia.Tests
         <eventOff module=""FSX PM Airbus"" name=""[GLARE] MASTER CAUTION OFF"" />
         <output device=""Glare"" address=""55"" index=""0"" />
       </outputsGroup>
+      <outputsGroup name=""FD"" group=""EFIS"">
+        <eventOn module=""FSX PM Airbus"" name=""[EFIS CS] FD LED ON"" />
+        <eventOff module=""FSX PM Airbus"" name=""[EFIS CS] FD LED OFF"" />
+        <output device=""Glare"" address=""55"" index=""1"" />
+      </outputsGroup>
     </outputs>
   </outputs>
 </profile>";
@@ -46,6 +51,10 @@ namespace SeldaVia.Tests
 					StandIns.Poke(0x56F9, 0x01);
 					Assert.True(running.WaitForEvent("[GLARE] MASTER CAUTION ON"));
 					Assert.True(StandIns.WaitFor(() => StandIns.Written(board, "37 40 01 00")));
+					// The captain's FD lamp follows bit 9 of 0x07D0, the bit its change is seen on.
+					Assert.True(running.WaitForEvent("[EFIS CS] FD LED OFF"));
+					StandIns.Poke(0x07D1, 0x02);
+					Assert.True(running.WaitForEvent("[EFIS CS] FD LED ON"));
 					Assert.Null(running.Error);
 				}
 			}
