@@ -185,12 +185,14 @@ namespace DorteVo
                                             // 1000 is excluded so that a step down from 1000 is
                                             // done only by the 100 step above. Above 1000, a 1000
                                             // step can land below 1000, for example 1500 becomes
-                                            // 500.
+                                            // 500. It needs 1200 or more, so that it stays at
+                                            // 200 or above.
                                             if (altitude_current > 1000)
                                             {
                                                 if (altitude_100_1000 == 0)
                                                 {
-                                                    ALT.Value = altitude_current - 1000;
+                                                    if (altitude_current >= 1200)
+                                                        ALT.Value = altitude_current - 1000;
                                                 }
                                                 else
                                                 {

@@ -306,13 +306,17 @@ namespace MelreMex
                                     {
                                         // From 1000 exactly, a turn down is handled by the
                                         // sub-1000 block above, so this band only steps down from
-                                        // above 1000.
+                                        // above 1000. A 1000 ft step down needs 1200 or more,
+                                        // so that it stays at 200 or above.
                                         if (alt_current > 1000)
                                         {
                                             if (altitude_100_1000 == 0)
                                             {
-                                                alt_current = alt_old - 1000;
-                                                _moduleParent.FireEvent(this, EventType.SendMessageToAllDevices, EVENT_DISPLAY_ALT, alt_current.ToString(" 0000"));
+                                                if (alt_current >= 1200)
+                                                {
+                                                    alt_current = alt_old - 1000;
+                                                    _moduleParent.FireEvent(this, EventType.SendMessageToAllDevices, EVENT_DISPLAY_ALT, alt_current.ToString(" 0000"));
+                                                }
                                             }
                                             else
                                             {

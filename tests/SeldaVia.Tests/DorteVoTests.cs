@@ -30,6 +30,12 @@ namespace SeldaVia.Tests
         <output device=""Glare"" address=""55"" index=""5"" />
       </outputsGroup>
     </outputs>
+    <displays>
+      <displaysGroup name=""ALT window"" group=""FCU"">
+        <event module=""FSX DorteVo"" name=""[FCU] Display ALT"" />
+        <display device=""Glare"" index=""0"" />
+      </displaysGroup>
+    </displays>
   </outputs>
 </profile>";
 
@@ -48,6 +54,14 @@ namespace SeldaVia.Tests
 
 					StandIns.Poke(0x5615, 1);
 					Assert.True(run.WaitForEvent("[FCU] AP1 LED ON"));
+					// 1000 ft steps from 1100: a turn down would leave 200..41000, so it is not
+					// taken, and the knob still turns up.
+					StandIns.Poke(0x5648, 0x4C, 0x04, 0, 0);
+					Assert.True(run.WaitForEvent("[FCU] Display ALT= 1100"));
+					run.Modules[0].ExecuteFunction("[FCU] ALTITUDE CHANGE 1000", new object[] { true });
+					run.Modules[0].ExecuteFunction("[FCU] ALTITUDE", new object[] { false, true });
+					run.Modules[0].ExecuteFunction("[FCU] ALTITUDE", new object[] { true, true });
+					Assert.True(StandIns.WaitFor(() => System.BitConverter.ToInt32(StandIns.Peek(0x5648, 4), 0) == 2100));
 					Thread.Sleep(100);
 					Assert.Null(run.Error);
 				}

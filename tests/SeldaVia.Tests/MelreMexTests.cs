@@ -29,6 +29,10 @@ namespace SeldaVia.Tests
         <event module=""AST Airbus"" name=""[FCU] Display_HDG"" />
         <display device=""Glare"" index=""0"" />
       </displaysGroup>
+      <displaysGroup name=""ALT window"" group=""FCU"">
+        <event module=""AST Airbus"" name=""[FCU] Display_ALT"" />
+        <display device=""Glare"" index=""1"" />
+      </displaysGroup>
     </displays>
   </outputs>
 </profile>";
@@ -54,6 +58,14 @@ namespace SeldaVia.Tests
 					// 16383 at the left gear's own address: the left gear is down.
 					StandIns.Poke(0x0BF4, 0xFF, 0x3F);
 					Assert.True(running.WaitForEvent("[MIP] LANDING GEAR LEFT DOWN LED ON"));
+					// 1000 ft steps from 1100: a turn down would leave 200..45000, so it is not
+					// taken, and the knob still turns up.
+					StandIns.Poke(0x3144, 11, 0);
+					Assert.True(running.WaitForEvent("[FCU] Display_ALT= 1100"));
+					running.Modules[0].ExecuteFunction("[FCU] ALTITUDE CHANGE 1000", new object[] { true });
+					running.Modules[0].ExecuteFunction("[FCU] ALTITUDE", new object[] { false, true });
+					running.Modules[0].ExecuteFunction("[FCU] ALTITUDE", new object[] { true, true });
+					Assert.Equal(21, BitConverter.ToInt16(StandIns.Peek(0x07F4, 2), 0));
 					Assert.Null(running.Error);
 				}
 			}
