@@ -187,13 +187,13 @@ namespace DorteVo
         public FSUIPC.Offset<float> EWD_BRIGHTNESS = new FSUIPC.Offset<float>(0x5670);
         public FSUIPC.Offset<float> SD_BRIGHTNESS = new FSUIPC.Offset<float>(0x5674);
         public FSUIPC.Offset<int> NAV_CHRONO_TIME = new FSUIPC.Offset<int>(0x5678);
-        public FSUIPC.Offset<int> NAV_CHRONO_MODE = new FSUIPC.Offset<int>(0x567C);
+        public FSUIPC.Offset<byte> NAV_CHRONO_MODE = new FSUIPC.Offset<byte>(0x567C);
         public FSUIPC.Offset<byte> HUD_VISIBILITY = new FSUIPC.Offset<byte>(0x567D);
         public FSUIPC.Offset<byte> HUD_MODE = new FSUIPC.Offset<byte>(0x567E);
         /// <summary>
-        /// Offset&lt;long&gt; covers 8 bytes, 0x5680 to 0x5687.
+        /// Offset&lt;short&gt; covers 2 bytes, 0x5680 and 0x5681, up to the first lever.
         /// </summary>
-        public FSUIPC.Offset<long> HUD_BRIGHTNESS = new FSUIPC.Offset<long>(0x5680);
+        public FSUIPC.Offset<short> HUD_BRIGHTNESS = new FSUIPC.Offset<short>(0x5680);
         public FSUIPC.Offset<short> ENG1_LEVER_POSITION = new FSUIPC.Offset<short>(0x5682);
         public FSUIPC.Offset<short> ENG2_LEVER_POSITION = new FSUIPC.Offset<short>(0x5684);
         public FSUIPC.Offset<short> ENG3_LEVER_POSITION = new FSUIPC.Offset<short>(0x5686);
