@@ -1,5 +1,7 @@
+using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using SeldaVia.Addins;
@@ -45,6 +47,57 @@ namespace SeldaVia.Tests
 				finally
 				{
 					File.WriteAllText("Settings.config", shipped);
+					typeof(AppSettings).GetField("__instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+				}
+			}
+		}
+	
+		[Fact]
+		public void DialogOpensWithValuesItsControlsCapAndRefusesABadCalibration()
+		{
+			using (new StandIns())
+			{
+				AppSettings settings = AppSettings.Instance;
+				try
+				{
+					settings.A320 = settings.RENDALIX = settings.MipTGAUGE = true;
+					settings.Md80 = settings.A340 = settings.PM = settings.AST = settings.SYLARA = settings.AEROSOFT = false;
+					settings.Pfd_cs_DIMMERdig = 180;
+					settings.MipACCUPRESSOffset = 200;
+					bool runDefault = settings.RunDEFAULT;
+					Exception error = null;
+					decimal pfd = 0;
+					var dialog = new ConfigurationDialog();
+					dialog.Shown += delegate
+					{
+						try
+						{
+							// Project Magenta caps the PFD dimmer at 100; back on JeeHell it shows the stored 180.
+							Field<RadioButton>(dialog, "PMradioButton").Checked = true;
+							Field<RadioButton>(dialog, "JLFMGSradioButton").Checked = true;
+							pfd = Field<NumericUpDown>(dialog, "MIP_DimDigPFD_CSUpDown").Value;
+							Field<CheckBox>(dialog, "RunDefaultCheckBox").Checked = !runDefault;
+							Field<TextBox>(dialog, "trimCalibration_textBox").Text = "";
+							var timer = new Timer { Interval = 300 };
+							timer.Tick += delegate { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != dialog).ToArray()) form.Close(); };
+							timer.Start();
+							Field<Button>(dialog, "button1").PerformClick();
+							timer.Stop();
+						}
+						catch (Exception e)
+						{
+							error = e;
+						}
+						dialog.Close();
+					};
+					Assert.Equal(DialogResult.Cancel, dialog.ShowDialog());
+					Assert.Null(error);
+					Assert.Equal(180, pfd);
+					// Save was refused before any setting changed.
+					Assert.Equal(runDefault, settings.RunDEFAULT);
+				}
+				finally
+				{
 					typeof(AppSettings).GetField("__instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 				}
 			}

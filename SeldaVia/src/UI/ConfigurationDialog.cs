@@ -136,15 +136,15 @@ namespace SeldaVia.UI
                 // The slider starts halfway between the offset and 150. An offset of 50 gives (50
                 // + 150) / 2 = 100, and the servo then receives 50 + 100 = 150. The int cast
                 // applies to the sum, so an odd offset truncates: 51 gives 100, while the label
-                // above shows 100.5. TrackBar throws for a value outside its 0 to 150 range, so
-                // this holds only for offsets up to 150.
-                Accu_TrackBar.Value = (int)(MIP_TGauge_AccuMinUpDown.Value + 150) / 2;
+                // above shows 100.5. An offset above 151 would put the slider past its maximum of
+                // 150, so the slider stops there.
+                Accu_TrackBar.Value = Math.Min(Accu_TrackBar.Maximum, (int)(MIP_TGauge_AccuMinUpDown.Value + 150) / 2);
                 this.MIP_TGauge_LeftMinUpDown.Value = SeldaVia.Addins.AppSettings.Instance.MipLEFTBRAKEOffset;
                 LeftBrake_label.Text = "Left Brake Value: " + ((MIP_TGauge_LeftMinUpDown.Value + 150) / 2).ToString();
-                LeftBrake_TrackBar.Value = (int)(MIP_TGauge_LeftMinUpDown.Value + 150) / 2;
+                LeftBrake_TrackBar.Value = Math.Min(LeftBrake_TrackBar.Maximum, (int)(MIP_TGauge_LeftMinUpDown.Value + 150) / 2);
                 this.MIP_TGauge_RightMinUpDown.Value = SeldaVia.Addins.AppSettings.Instance.MipRIGHTBRAKEOffset;
                 RightBrake_label.Text = "Right Brake Value: " + ((MIP_TGauge_RightMinUpDown.Value + 150) / 2).ToString();
-                RightBrake_TrackBar.Value = (int)(MIP_TGauge_RightMinUpDown.Value + 150) / 2;
+                RightBrake_TrackBar.Value = Math.Min(RightBrake_TrackBar.Maximum, (int)(MIP_TGauge_RightMinUpDown.Value + 150) / 2);
             }
             else
             {
@@ -315,17 +315,19 @@ namespace SeldaVia.UI
                 this.TQ_ADC3.Enabled = true;
                 this.TQ_ADC4.Enabled = true;
 
-                // JeeHell FMGS and AST use a 0 to 255 range for every digital dimmer.
+                // JeeHell FMGS and AST use a 0 to 255 range for every digital dimmer. The range is
+                // raised before the stored value is set, as a developer chosen before may have
+                // lowered it to 100.
                 if (JLFMGSradioButton.Checked || ASTradioButton.Checked)
                 {
-                    this.MIP_DimDigPFD_CSUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Pfd_cs_DIMMERdig;
                     this.MIP_DimDigPFD_CSUpDown.Maximum = 255;
-                    this.MIP_DimDigND_CSUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Nd_cs_DIMMERdig;
+                    this.MIP_DimDigPFD_CSUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Pfd_cs_DIMMERdig;
                     this.MIP_DimDigND_CSUpDown.Maximum = 255;
-                    this.MIP_DimDigPFD_FOUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Pfd_fo_DIMMERdig;
+                    this.MIP_DimDigND_CSUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Nd_cs_DIMMERdig;
                     this.MIP_DimDigPFD_FOUpDown.Maximum = 255;
-                    this.MIP_DimDigND_FOUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Nd_fo_DIMMERdig;
+                    this.MIP_DimDigPFD_FOUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Pfd_fo_DIMMERdig;
                     this.MIP_DimDigND_FOUpDown.Maximum = 255;
+                    this.MIP_DimDigND_FOUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Nd_fo_DIMMERdig;
                     this.MIP_DimDigEWDUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Ewd_DIMMERdig;
                     this.MIP_DimDigEWDUpDown.Maximum = 255;
                     this.MIP_DimDigSDUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Sd_DIMMERdig;
@@ -333,16 +335,17 @@ namespace SeldaVia.UI
                 }
                 if (PMradioButton.Checked || WILCOradioButton.Checked)
                 {
-                    this.MIP_DimDigPFD_CSUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Pfd_cs_DIMMERdig;
-                    // Lowering Maximum below the current Value makes NumericUpDown clamp Value
-                    // down. A stored PFD or ND level of 180 therefore shows, and saves, as 100 for
-                    // these two developers. EWD and SD keep the full 0 to 255 range.
+                    // A stored PFD or ND level above 100, such as 180, shows, and saves, as 100
+                    // for these two developers. The value is capped before it is set, as Maximum
+                    // may already be 100 from an earlier pass. EWD and SD keep the full 0 to 255
+                    // range.
+                    this.MIP_DimDigPFD_CSUpDown.Value = Math.Min(100, SeldaVia.Addins.AppSettings.Instance.Pfd_cs_DIMMERdig);
                     this.MIP_DimDigPFD_CSUpDown.Maximum = 100;
-                    this.MIP_DimDigND_CSUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Nd_cs_DIMMERdig;
+                    this.MIP_DimDigND_CSUpDown.Value = Math.Min(100, SeldaVia.Addins.AppSettings.Instance.Nd_cs_DIMMERdig);
                     this.MIP_DimDigND_CSUpDown.Maximum = 100;
-                    this.MIP_DimDigPFD_FOUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Pfd_fo_DIMMERdig;
+                    this.MIP_DimDigPFD_FOUpDown.Value = Math.Min(100, SeldaVia.Addins.AppSettings.Instance.Pfd_fo_DIMMERdig);
                     this.MIP_DimDigPFD_FOUpDown.Maximum = 100;
-                    this.MIP_DimDigND_FOUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Nd_fo_DIMMERdig;
+                    this.MIP_DimDigND_FOUpDown.Value = Math.Min(100, SeldaVia.Addins.AppSettings.Instance.Nd_fo_DIMMERdig);
                     this.MIP_DimDigND_FOUpDown.Maximum = 100;
                     this.MIP_DimDigEWDUpDown.Value = SeldaVia.Addins.AppSettings.Instance.Ewd_DIMMERdig;
                     this.MIP_DimDigEWDUpDown.Maximum = 255;
@@ -443,6 +446,14 @@ namespace SeldaVia.UI
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            // Both calibrations must parse as 16-bit integers, -32768 to 32767, before any setting
+            // is changed; otherwise nothing is saved and the dialog stays open.
+            short trimCalibration, motorCalibration;
+            if (!short.TryParse(this.trimCalibration_textBox.Text, out trimCalibration) || !short.TryParse(this.motorCalibration_textBox.Text, out motorCalibration))
+            {
+                MessageBox.Show(this, "Enter the calibrations as whole numbers from -32768 to 32767.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             SeldaVia.Addins.AppSettings.Instance.RunDEFAULT = this.RunDefaultCheckBox.Checked;
             SeldaVia.Addins.AppSettings.Instance.ColdDark = this.ColdDarkCheckBox.Checked;
 
@@ -528,12 +539,8 @@ namespace SeldaVia.UI
             SeldaVia.Addins.AppSettings.Instance.AST = this.ASTradioButton.Checked;
             SeldaVia.Addins.AppSettings.Instance.SYLARA = this.WILCOradioButton.Checked;
             SeldaVia.Addins.AppSettings.Instance.AEROSOFT = this.AEROSOFTradioButton.Checked;
-            // The text must parse as a 16-bit integer, -32768 to 32767. Empty, non-numeric or
-            // out-of-range text makes Convert.ToInt16 throw. The settings assigned above are then
-            // already changed on the AppSettings instance, but Save is not called and the dialog
-            // stays open.
-            SeldaVia.Addins.AppSettings.Instance.TrimCalibration = System.Convert.ToInt16(this.trimCalibration_textBox.Text);
-            SeldaVia.Addins.AppSettings.Instance.MotorCalibration = System.Convert.ToInt16(this.motorCalibration_textBox.Text);
+            SeldaVia.Addins.AppSettings.Instance.TrimCalibration = trimCalibration;
+            SeldaVia.Addins.AppSettings.Instance.MotorCalibration = motorCalibration;
             SeldaVia.Addins.AppSettings.Instance.Tq2012 = this.TQ2012.Checked;
             SeldaVia.Addins.AppSettings.Instance.Tq2013 = this.TQ2013.Checked;
             SeldaVia.Addins.AppSettings.Instance.Tq2014 = this.TQ2014.Checked;
