@@ -51,7 +51,7 @@ namespace SeldaVia.Tests
 				}
 			}
 		}
-	
+
 		[Fact]
 		public void DialogOpensWithValuesItsControlsCapAndRefusesABadCalibration()
 		{
@@ -78,11 +78,12 @@ namespace SeldaVia.Tests
 							pfd = Field<NumericUpDown>(dialog, "MIP_DimDigPFD_CSUpDown").Value;
 							Field<CheckBox>(dialog, "RunDefaultCheckBox").Checked = !runDefault;
 							Field<TextBox>(dialog, "trimCalibration_textBox").Text = "";
-							var timer = new Timer { Interval = 300 };
-							timer.Tick += delegate { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != dialog).ToArray()) form.Close(); };
-							timer.Start();
-							Field<Button>(dialog, "button1").PerformClick();
-							timer.Stop();
+							using (var timer = new Timer { Interval = 300 })
+							{
+								timer.Tick += delegate { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != dialog).ToArray()) form.Close(); };
+								timer.Start();
+								Field<Button>(dialog, "button1").PerformClick();
+							}
 						}
 						catch (Exception e)
 						{
